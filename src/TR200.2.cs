@@ -1213,7 +1213,7 @@ namespace TR200
             this.button_stop.TabIndex = 168;
             this.button_stop.Text = "停止发射";
             this.button_stop.UseVisualStyleBackColor = true;
-            this.button_stop.Click += new System.EventHandler(this.button_stop_Click);
+            this.button_stop.Click += new System.EventHandler(this.button_TXclose_Click);
             // 
             // checkBox1
             // 
@@ -1671,6 +1671,7 @@ namespace TR200
             this.numericUpDown_PLL.Name = "numericUpDown_PLL";
             this.numericUpDown_PLL.Size = new System.Drawing.Size(71, 21);
             this.numericUpDown_PLL.TabIndex = 166;
+            this.numericUpDown_PLL.ValueChanged += new System.EventHandler(this.numericUpDown_PLL_ValueChanged);
             // 
             // button_PLLquery
             // 
@@ -1873,6 +1874,7 @@ namespace TR200
             this.numericUpDown_DEMOD.Name = "numericUpDown_DEMOD";
             this.numericUpDown_DEMOD.Size = new System.Drawing.Size(71, 21);
             this.numericUpDown_DEMOD.TabIndex = 72;
+            this.numericUpDown_DEMOD.ValueChanged += new System.EventHandler(this.numericUpDown_DEMOD_ValueChanged);
             this.numericUpDown_DEMOD.Value = new decimal(new int[] {
             1,
             0,
@@ -1901,6 +1903,7 @@ namespace TR200
             this.numericUpDown_LNA.Name = "numericUpDown_LNA";
             this.numericUpDown_LNA.Size = new System.Drawing.Size(71, 21);
             this.numericUpDown_LNA.TabIndex = 70;
+            this.numericUpDown_LNA.ValueChanged += new System.EventHandler(this.numericUpDown_LNA_ValueChanged);
             this.numericUpDown_LNA.Value = new decimal(new int[] {
             1,
             0,
@@ -1997,6 +2000,7 @@ namespace TR200
             this.numericUpDown_RSSI.Name = "numericUpDown_RSSI";
             this.numericUpDown_RSSI.Size = new System.Drawing.Size(71, 21);
             this.numericUpDown_RSSI.TabIndex = 56;
+            this.numericUpDown_RSSI.ValueChanged += new System.EventHandler(this.numericUpDown_RSSI_ValueChanged);
             this.numericUpDown_RSSI.Value = new decimal(new int[] {
             1,
             0,
@@ -2471,6 +2475,7 @@ namespace TR200
             this.numericUpDown_TPTL.Name = "numericUpDown_TPTL";
             this.numericUpDown_TPTL.Size = new System.Drawing.Size(69, 21);
             this.numericUpDown_TPTL.TabIndex = 91;
+            this.numericUpDown_TPTL.ValueChanged += new System.EventHandler(this.numericUpDown_TPTL_ValueChanged);
             this.numericUpDown_TPTL.Value = new decimal(new int[] {
             1,
             0,
@@ -2508,6 +2513,7 @@ namespace TR200
             this.numericUpDown_poweradjust.Name = "numericUpDown_poweradjust";
             this.numericUpDown_poweradjust.Size = new System.Drawing.Size(69, 21);
             this.numericUpDown_poweradjust.TabIndex = 82;
+            this.numericUpDown_poweradjust.ValueChanged += new System.EventHandler(this.numericUpDown_poweradjust_ValueChanged);
             this.numericUpDown_poweradjust.Value = new decimal(new int[] {
             1,
             0,
@@ -2583,6 +2589,7 @@ namespace TR200
             this.numericUpDown_TXfreqacc.Name = "numericUpDown_TXfreqacc";
             this.numericUpDown_TXfreqacc.Size = new System.Drawing.Size(68, 21);
             this.numericUpDown_TXfreqacc.TabIndex = 74;
+            this.numericUpDown_TXfreqacc.ValueChanged += new System.EventHandler(this.numericUpDown_TXfreqacc_ValueChanged);
             this.numericUpDown_TXfreqacc.Value = new decimal(new int[] {
             1,
             0,

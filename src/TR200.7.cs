@@ -195,6 +195,7 @@ namespace TR200
                 textBox_output.AppendText(msg + "\n");
             }
         }
+        string[] HEX_ARRAY = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "B", "C", "D", "E", "F" };
         /// <summary>
         /// XOR of every byte of the string, returned as two characters from HEX_ARRAY. Example: sum
         /// 0x5A gives high 5 and low 10, so the result is HEX_ARRAY[5] + HEX_ARRAY[10]. Both
@@ -904,6 +905,18 @@ namespace TR200
                 p[4] * x * x * x * x * x + p[5] * x * x * x * x + p[6] * x * x * x + p[7] * x * x + p[8] * x + p[9];
             return y;
 
+        }
+        /// <summary>
+        /// Refills the port list as the constructor does, so a port that appeared after start shows.
+        /// </summary>
+        private void comboBox_ports_Click(object sender, EventArgs e)
+        {
+            comboBox_ports.Items.Clear();
+            comboBox_ports.Items.AddRange(SerialPort.GetPortNames());
+            if (comboBox_ports.Items.Count > 0)
+            {
+                comboBox_ports.SelectedIndex = 0;
+            }
         }
         /// <summary>
         /// One button toggles the port. CommConnectState, not the button text, decides whether this

@@ -314,6 +314,13 @@ namespace TR200
             }
         }
         /// <summary>
+        /// 命令应答超时: the one-shot timer of read() and write() fires here, on a pool thread.
+        /// </summary>
+        private void timer_Tick(object state)
+        {
+            _TimerOutFlag = true;
+        }
+        /// <summary>
         /// 读取按钮
         /// </summary>
         /// <param name="sender"></param>
@@ -620,6 +627,20 @@ namespace TR200
             }
         }
 
+        /// <summary>
+        /// 设备自检: the replies to 030, 430 and 530 set the 控制板, 发射机 and 接收机 lights.
+        /// </summary>
+        private void button_check_Click(object sender, System.EventArgs e)
+        {
+            SendCmd("DUAIQ,030");
+            SendCmd("DUAIQ,430");
+            SendCmd("DUAIQ,530");
+            currentOperation = "设备自检";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
         private void button_curchan_query_Click(object sender, System.EventArgs e)
         {
             SendCmd("DUAIQ,035");
@@ -660,6 +681,31 @@ namespace TR200
                 ShowInfo("请填写当前波道！");
             }
 
+        }
+
+        /// <summary>
+        /// Checks the current channel on leaving the box, as the update button does, without
+        /// sending it.
+        /// </summary>
+        private void textBox_curchan_Leave(object sender, System.EventArgs e)
+        {
+            if (textBox_curchan.Text.Trim() != "")
+            {
+                if (Convert.ToInt32(textBox_curchan.Text) > chan_num)
+                {
+                    MessageBox.Show("当前最大波道数为" + chan_num + "!");
+                    textBox_curchan.Text = "01";
+                }
+                else if (Convert.ToInt32(textBox_curchan.Text) <= 0)
+                {
+                    MessageBox.Show("当前波道不能为0");
+                    textBox_curchan.Text = "01";
+                }
+            }
+            else
+            {
+                ShowInfo("请填写当前波道！");
+            }
         }
         #endregion
         #region =========================================TR200接收机参数======================================

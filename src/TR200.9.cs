@@ -143,8 +143,160 @@ namespace TR200
             ShowInfo(currentOperation + "...");
         }
 
+        private void button_ctcss_query_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,091");
+            currentOperation = "CTCSS增益查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_ctcss_update_Click(object sender, EventArgs e)
+        {
+            SendCmd("T712,091,,," + numericUpDown_ctcss.Value.ToString().PadLeft(2, '0'));
+            currentOperation = "CTCSS增益设置" + numericUpDown_ctcss.Value.ToString().PadLeft(2, '0');
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_cdcss_query_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,092");
+            currentOperation = "CDCSS增益查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_cdcss_update_Click(object sender, EventArgs e)
+        {
+            SendCmd("T712,092,,," + numericUpDown_cdcss.Value.ToString().PadLeft(2, '0'));
+            currentOperation = "CDCSS增益设置" + numericUpDown_cdcss.Value.ToString().PadLeft(2, '0');
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_053_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,053");
+            currentOperation = "数字频偏查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_053update_Click(object sender, EventArgs e)
+        {
+            SendCmd("T712,053,,," + numericUpDown_digital.Value.ToString().PadLeft(2, '0'));
+            currentOperation = "数字频偏调整" + numericUpDown_digital.Value.ToString().PadLeft(2, '0');
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_monitiaozhiquery_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,087");
+            currentOperation = "模拟频偏查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_monitiaozhiupdate_Click(object sender, EventArgs e)
+        {
+            SendCmd("T712,087,,," + numericUpDown_monitiaozhi.Value.ToString().PadLeft(2, '0'));
+            currentOperation = "模拟频偏调整" + numericUpDown_monitiaozhi.Value.ToString().PadLeft(2, '0');
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_bandwidthquery_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,088");
+            currentOperation = "数字带宽查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_bandwidth_Click(object sender, EventArgs e)
+        {
+            if (Combobandwidth.SelectedIndex >= 0)
+            {
+                SendCmd("T712,088,,," + Combobandwidth.SelectedValue.ToString().PadLeft(2, '0'));
+                currentOperation = "数字带宽设置";
+                TimerCounter = TimeOut;
+                m_timer.Enabled = true;
+                ShowInfo(currentOperation + "...");
+            }
+            else
+                ShowInfo("请选择数字带宽！");
+        }
+
+        private void button_Monibandwidthquery_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,089");
+            currentOperation = "模拟带宽查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+            ShowInfo(currentOperation + "...");
+        }
+
+        private void button_Monibandwidth_Click(object sender, EventArgs e)
+        {
+            if (ComboMonibandwidth.SelectedIndex >= 0)
+            {
+                SendCmd("T712,089,,," + ComboMonibandwidth.SelectedValue.ToString().PadLeft(2, '0'));
+                currentOperation = "模拟带宽设置";
+                TimerCounter = TimeOut;
+                m_timer.Enabled = true;
+                ShowInfo(currentOperation + "...");
+            }
+            else
+                ShowInfo("请选择模拟带宽！");
+        }
+
         private void dataGridView_chan_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+        }
+
+        /// <summary>
+        /// A cell value that is not in its column's list: say so instead of the default error box.
+        /// </summary>
+        private void dataGridView_chan_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            ShowInfo("波道" + (e.RowIndex + 1) + "第" + (e.ColumnIndex + 1) + "列: " + e.Exception.Message);
+        }
+
+        /// <summary>
+        /// + shows the next hidden channel row and raises chan_num, up to the grid's 99 rows.
+        /// </summary>
+        private void button_add_Click(object sender, EventArgs e)
+        {
+            if (chan_num < 99)
+            {
+                dataGridView_chan.Rows[chan_num].Visible = true;
+                chan_num++;
+            }
+        }
+
+        /// <summary>
+        /// - hides the last shown channel row and lowers chan_num, down to one channel.
+        /// </summary>
+        private void button_del_Click(object sender, EventArgs e)
+        {
+            if (chan_num > 1)
+            {
+                chan_num--;
+                dataGridView_chan.BindingContext[dataGridView_chan.DataSource].SuspendBinding();
+                dataGridView_chan.Rows[chan_num].Visible = false;
+                dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
+            }
         }
 
         /// <summary>
@@ -311,6 +463,19 @@ namespace TR200
             Close();
         }
 
+        private void fileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 帮助ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 关于ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.Text, "关于");
+        }
+
         private void saveasToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Saving needs an open port. SaveAnother is set before SaveConfig runs, and the timer
@@ -386,6 +551,24 @@ namespace TR200
             }
         }
 
+        /// <summary>
+        /// Checks the threshold on leaving the box, as the update button does, without sending it.
+        /// </summary>
+        private void textBox_Recthreshold2_Leave(object sender, EventArgs e)
+        {
+            if (textBox_Recthreshold2.Text.Trim() != "")
+            {
+                if (!(Convert.ToInt32(textBox_Recthreshold2.Text) >= 0 && Convert.ToInt32(textBox_Recthreshold2.Text) < 3300))
+                {
+                    MessageBox.Show("输入范围应小于3300！");
+                }
+            }
+            else
+            {
+                MessageBox.Show("输入不能为空！");
+            }
+        }
+
         private void buttone_pinduan_Click(object sender, EventArgs e)
         {
             SendCmd("DUAIQ,409");
@@ -399,6 +582,14 @@ namespace TR200
         {
             SendCmd("DUAIQ,435");
             currentOperation = "发射机PLL失锁查询";
+            TimerCounter = TimeOut;
+            m_timer.Enabled = true;
+        }
+
+        private void button_rxpll_Click(object sender, EventArgs e)
+        {
+            SendCmd("DUAIQ,535");
+            currentOperation = "接收机PLL失锁查询";
             TimerCounter = TimeOut;
             m_timer.Enabled = true;
         }
@@ -558,7 +749,7 @@ namespace TR200
         {
             this.pictureBox_rec.Image = imageList1.Images[2];
             this.pictureBox_tx.Image = imageList1.Images[1];
-              // The mode field is TagNumer, which the test-tone checkboxes set: 11 to 19, 22 or 30
+              // The mode field is TagNumer, which the test-tone checkboxes set: 11 to 19, 22, 30 or 31
               // while a box is checked, and 20 when none is. Both frequencies use the same
               // MHz-to-Hz conversion as the receive state.
               SendCmd("T712,101," + TagNumer + "," + ((int)(Convert.ToDecimal(maskedTextBox_RX.Text) * 1000000)).ToString() + "," + ((int)(Convert.ToDecimal(maskedTextBox_TX.Text) * 1000000)).ToString());
@@ -908,6 +1099,27 @@ namespace TR200
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
                 TagNumer = 30;
+            }
+            else TagNumer = 20;
+        }
+
+        private void checkBox_cdcss_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox checkBox1 = (CheckBox)sender;
+            if (checkBox1.Checked)
+            {
+                this.checkBox_3K.Checked = false;
+                this.checkBox_50Hz.Checked = false;
+                this.checkBox_1K.Checked = false;
+                this.checkBox_500Hz.Checked = false;
+                this.checkBox_200Hz.Checked = false;
+                this.checkBox_100Hz.Checked = false;
+                this.checkBox_ctcss.Checked = false;
+                this.checkBox_2K.Checked = false;
+                this.checkBox_1.Checked = false;
+                this.checkBox_3.Checked = false;
+                this.checkBox1.Checked = false;
+                TagNumer = 31;
             }
             else TagNumer = 20;
         }

@@ -1,0 +1,4 @@
+// TR200.2.cs imports this namespace; nothing in it is used.
+namespace TR200.Properties
+{
+}

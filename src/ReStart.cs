@@ -1,0 +1,9 @@
+namespace TR200
+{
+    /// <summary>
+    /// The form creates one; nothing calls a member of it.
+    /// </summary>
+    class ReStart
+    {
+    }
+}
