@@ -97,6 +97,13 @@ namespace TR200
             // DataReceived is raised on a thread-pool thread, not on the UI thread, so its handler
             // must marshal any control access back to the form.
             m_Comm.DataReceived += new SerialDataReceivedEventHandler(m_Comm_DataReceived);
+            // Mono never raises DataReceived on Linux; there a background thread calls the handler.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                System.Threading.Thread reader = new System.Threading.Thread(MonoCommReader);
+                reader.IsBackground = true;
+                reader.Start();
+            }
 
             Combobandwidth.DataSource = CombobandwidthDataList();
             Combobandwidth.ValueMember = "Value";
@@ -217,17 +224,17 @@ namespace TR200
             m_timer.Enabled = false;
 
             //comboBox_vocoder
-            comboBox_vocoder.SelectedValue = 1;
+            comboBox_vocoder.SelectedValue = "1";
 
             //CTCSS
-            cboTPLJ.SelectedValue = 2;
-            cboTPLS.SelectedValue = 1;
+            cboTPLJ.SelectedValue = "2";
+            cboTPLS.SelectedValue = "1";
 
-            cboBHZ.SelectedValue = 2;
-            cboBHZEn.SelectedValue = 0;
+            cboBHZ.SelectedValue = "2";
+            cboBHZEn.SelectedValue = "0";
 
             //	RX_DELAY 
-            comboBox_zhankong2.SelectedValue = 0;
+            comboBox_zhankong2.SelectedValue = "0";
         }
         #region
         /// <summary>

@@ -240,6 +240,28 @@ namespace TR200
             }
         }
         /// <summary>
+        /// Stands in for the DataReceived event under Mono: hands waiting bytes to the same handler,
+        /// off the UI thread, while the port is open.
+        /// </summary>
+        private void MonoCommReader()
+        {
+            while (true)
+            {
+                try
+                {
+                    if (m_Comm.IsOpen && m_Comm.BytesToRead > 0)
+                    {
+                        m_Comm_DataReceived(m_Comm, null);
+                        continue;
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+        /// <summary>
         /// Frames start with 0x24 ('$') and end with 0x0A ('\n'). Bytes before the first '$' are
         /// dropped. The state stays in fields, so a frame split across several DataReceived events
         /// is still put back together.
@@ -475,7 +497,7 @@ namespace TR200
                     }
                     else if (rdata[1] == "077")//保护帧使能
                     {
-                        cboBHZEn.SelectedValue=Convert.ToInt32(rdata[4]);
+                        cboBHZEn.SelectedValue=Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                         RcvFlag = true;
                         if (timer != null)
@@ -486,7 +508,7 @@ namespace TR200
                     }
                     else if (rdata[1] == "078")//保护帧使能
                     {
-                        cboBHZ.SelectedValue = Convert.ToInt32(rdata[4]);
+                        cboBHZ.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                         RcvFlag = true;
                         if (timer != null)
@@ -497,7 +519,7 @@ namespace TR200
                     }
                     else if(rdata[1] == "079")//pass
                     {
-                        cboTPLS.SelectedValue = Convert.ToInt32(rdata[4]);
+                        cboTPLS.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                         RcvFlag = true;
                         if (timer != null)
@@ -508,7 +530,7 @@ namespace TR200
                     }
                     else if (rdata[1] == "080")//pass
                     {
-                        cboTPLJ.SelectedValue = Convert.ToInt32(rdata[4]);
+                        cboTPLJ.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                         RcvFlag = true;
                         if (timer != null)
@@ -520,7 +542,7 @@ namespace TR200
                     }
                     else if (rdata[1] == "081")//声码器
                     {
-                        comboBox_vocoder.SelectedValue = Convert.ToInt32(rdata[4]);
+                        comboBox_vocoder.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                     }
                     else if (rdata[1] == "087")//monitor门限	
@@ -530,12 +552,12 @@ namespace TR200
                     }
                     else if (rdata[1] == "088")//接收宽窄带配置
                     {
-                        Combobandwidth.SelectedValue = Convert.ToInt32(rdata[4]);
+                        Combobandwidth.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                     }
                     else if (rdata[1] == "089")//模拟宽窄代
                     {
-                        ComboMonibandwidth.SelectedValue = Convert.ToInt32(rdata[4]);
+                        ComboMonibandwidth.SelectedValue = Convert.ToInt32(rdata[4]).ToString();
                         m_timer.Enabled = false;
                     }
                     else if (rdata[1] == "091")//ctcss
@@ -579,7 +601,7 @@ namespace TR200
                     else if (rdata[1] == "402")//发射功率	
                     {
                         // Replies from here on take their value from field 2, not field 4.
-                        comboBox_TXpower.SelectedValue = Convert.ToInt32(rdata[2]);
+                        comboBox_TXpower.SelectedValue = Convert.ToInt32(rdata[2]).ToString();
                         m_timer.Enabled = false;
                     }
                     else if (rdata[1] == "403")
@@ -847,7 +869,7 @@ namespace TR200
                     }
                     else if (rdata[1] == "507")//接收宽窄带
                     {
-                        comboBox_bandwidth.SelectedValue = Convert.ToInt32(rdata[2]);
+                        comboBox_bandwidth.SelectedValue = Convert.ToInt32(rdata[2]).ToString();
                         m_timer.Enabled = false;
                     }
                     else if (rdata[1] == "508")
@@ -969,10 +991,12 @@ namespace TR200
                             this.pictureBox_TXcheck.Image      = imageList1.Images[2];
                             // Only the first chan_num rows stay visible. Binding is suspended
                             // around each change because a DataGridView row that is the binding's
-                            // current position cannot be made invisible.
+                            // current position cannot be made invisible; Mono keeps the position
+                            // while suspended, so it is moved off the row there.
                             for(int i = this.chan_num;i<99;i++)
                             {
                                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].SuspendBinding();
+                                if (dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position == i) dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position = (i + 1) % 99;
                                 dataGridView_chan.Rows[i].Visible = false;
                                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
                             }

@@ -72,7 +72,7 @@ namespace TR200
                     {
                         num = 1;
                     }
-                    comboBox_vocoder.SelectedValue = num;
+                    comboBox_vocoder.SelectedValue = num.ToString();
                     //接收门限
                     GetPrivateProfileString("整机配置", "接收门限", "", temp, 255, fd.FileName);
                     textBox_Recthreshold2.Text = temp.ToString().Trim();
@@ -85,7 +85,7 @@ namespace TR200
                     {
                         num = 2;
                     }
-                    cboTPLJ.SelectedValue = num;
+                    cboTPLJ.SelectedValue = num.ToString();
 
                     //TPL时间
                     GetPrivateProfileString("整机配置", "TPL时间", "", temp, 255, fd.FileName);
@@ -96,7 +96,7 @@ namespace TR200
                     {
                         num = 1;
                     }
-                    cboTPLS.SelectedValue = num;
+                    cboTPLS.SelectedValue = num.ToString();
 
                     //保护帧使能
                     GetPrivateProfileString("整机配置", "保护帧使能", "", temp, 255, fd.FileName);
@@ -105,7 +105,7 @@ namespace TR200
                     {
                         num = 0;
                     }
-                    cboBHZEn.SelectedValue = num;
+                    cboBHZEn.SelectedValue = num.ToString();
 
                     //保护帧时间
                     GetPrivateProfileString("整机配置", "保护帧时间", "", temp, 255, fd.FileName);
@@ -114,7 +114,7 @@ namespace TR200
                     {
                         num = 2;
                     }
-                    cboBHZ.SelectedValue = num;
+                    cboBHZ.SelectedValue = num.ToString();
 
                     //占空载波
                     GetPrivateProfileString("整机配置", "占空载波", "", temp, 255, fd.FileName);
@@ -123,7 +123,7 @@ namespace TR200
                     {
                         num = 0;
                     }
-                    comboBox_zhankong2.SelectedValue = num;
+                    comboBox_zhankong2.SelectedValue = num.ToString();
 
                     // Reads the keys 波道01 to 波道NN, using PadLeft so that channel 7 is looked up as
                     // "波道07". A missing key makes the API return 0 and stops the loop, so later
@@ -204,8 +204,10 @@ namespace TR200
                     for (rows = chan_num; rows < 99; rows++)//隐藏超出chan_num的行
                     {
                         // Binding is suspended around each Visible change because a bound row that
-                        // is the current row cannot be hidden while the currency manager holds it.
+                        // is the current row cannot be hidden while the currency manager holds it;
+                        // Mono keeps the position while suspended, so it is moved off the row.
                         dataGridView_chan.BindingContext[dataGridView_chan.DataSource].SuspendBinding();
+                        if (dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position == rows) dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position = (rows + 1) % 99;
                         dataGridView_chan.Rows[rows].Visible = false;
                         dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
                     }
@@ -346,10 +348,13 @@ namespace TR200
             // starts.
             this.SelectNextControl(this, true, true, true, true);
             currentOperation = "";
-            // All 99 rows are hidden first. Rows are not shown again anywhere in this file.
+            // All 99 rows are hidden first. Rows are not shown again anywhere in this file. .NET
+            // moves the binding's position to -1 while binding is suspended; Mono keeps it and
+            // refuses to hide that row, so the position is moved off it first.
             for (int rows = 0; rows < 99; rows++)//先清空
             {
                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].SuspendBinding();
+                if (dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position == rows) dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position = (rows + 1) % 99;
                 dataGridView_chan.Rows[rows].Visible = false;
                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
             }

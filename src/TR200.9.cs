@@ -294,6 +294,7 @@ namespace TR200
             {
                 chan_num--;
                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].SuspendBinding();
+                if (dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position == chan_num) dataGridView_chan.BindingContext[dataGridView_chan.DataSource].Position = chan_num - 1;
                 dataGridView_chan.Rows[chan_num].Visible = false;
                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
             }
