@@ -26,6 +26,11 @@ namespace RadioStub
         /// </summary>
         public readonly Dictionary<string, string> Channels = new Dictionary<string, string>();
 
+        /// <summary>
+        /// A radio switched off: the line stays open, nothing is answered.
+        /// </summary>
+        public volatile bool Off;
+
         readonly string path;
         int master = -1, slave = -1;
         Thread thread;
@@ -109,6 +114,7 @@ namespace RadioStub
             unlink(path);
             close(slave);
             close(master);
+            slave = master = -1;
         }
 
         void Serve()
@@ -157,7 +163,7 @@ namespace RadioStub
         void Handle(string text)
         {
             int star = text.LastIndexOf('*');
-            if (star < 0 || text.Substring(star + 1) != Checksum(text.Substring(0, star)))
+            if (Off || star < 0 || text.Substring(star + 1) != Checksum(text.Substring(0, star)))
             {
                 return;
             }
