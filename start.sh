@@ -9,4 +9,4 @@ mono stubs/RadioStub/bin/Debug/net48/RadioStub.exe "${PORT:-/dev/ttyUSB0}" &
 radio=$!
 trap 'kill $radio' EXIT
 sleep 1
-LD_PRELOAD="$PWD/src/bin/Debug/net48/libptyioctl.so" mono src/bin/Debug/net48/TR200.exe
+MONO_IOMAP=all LD_PRELOAD="$PWD/src/bin/Debug/net48/libptyioctl.so" mono src/bin/Debug/net48/TR200.exe

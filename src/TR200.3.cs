@@ -49,7 +49,7 @@ namespace TR200
             // already running, which keeps the first window and its open serial port intact.
             foreach (Process process in Process.GetProcesses())
             {
-                if (process.ProcessName == current.ProcessName && process.Id != current.Id)
+                if (RunningName(process) == current.ProcessName && process.Id != current.Id)
                 {
                     MessageBox.Show(this, "进程已存在！");
                     // Kill ends this process at once, without closing the form or running later
@@ -235,6 +235,27 @@ namespace TR200
 
             //	RX_DELAY 
             comboBox_zhankong2.SelectedValue = "0";
+        }
+        /// <summary>
+        /// The process's name; Mono names every other Mono process after the runtime (mono-sgen),
+        /// so there the name is that of the .exe it runs, from /proc/PID/cmdline.
+        /// </summary>
+        static string RunningName(Process process)
+        {
+            try
+            {
+                foreach (string arg in System.IO.File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0'))
+                {
+                    if (arg.EndsWith(".exe"))
+                    {
+                        return System.IO.Path.GetFileNameWithoutExtension(arg);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return process.ProcessName;
         }
         #region
         /// <summary>
