@@ -23,6 +23,19 @@ namespace TR200
         }
 
         /// <summary>
+        /// read() and write() close the dialog from their thread when the device does not answer.
+        /// </summary>
+        public new void Close()
+        {
+            if (IsHandleCreated && InvokeRequired)
+            {
+                Invoke(new MethodInvoker(base.Close));
+                return;
+            }
+            base.Close();
+        }
+
+        /// <summary>
         /// Shows step of total; the last step closes the dialog.
         /// </summary>
         public void bian(int step, int total)

@@ -97,7 +97,7 @@ namespace TR200
             // DataReceived is raised on a thread-pool thread, not on the UI thread, so its handler
             // must marshal any control access back to the form.
             m_Comm.DataReceived += new SerialDataReceivedEventHandler(m_Comm_DataReceived);
-            // Mono never raises DataReceived on Linux; there a background thread calls the handler.
+            // Mono never raises DataReceived on Linux; there a background thread passes the bytes on.
             if (Type.GetType("Mono.Runtime") != null)
             {
                 System.Threading.Thread reader = new System.Threading.Thread(MonoCommReader);
@@ -246,7 +246,7 @@ namespace TR200
             {
                 foreach (string arg in System.IO.File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0'))
                 {
-                    if (arg.EndsWith(".exe"))
+                    if (process.ProcessName.StartsWith("mono") && arg.EndsWith(".exe"))
                     {
                         return System.IO.Path.GetFileNameWithoutExtension(arg);
                     }

@@ -148,6 +148,13 @@ namespace TR200
         }
         private void ShowInfo(string msg)
         {
+            // Worker threads report here too; Mono's controls fail when two threads redraw the
+            // status strip at once, so the text is handed to the UI thread.
+            if (InvokeRequired && IsHandleCreated)
+            {
+                BeginInvoke(new Action<string>(ShowInfo), msg);
+                return;
+            }
             label_info.Text = msg;
         }
 
@@ -240,8 +247,9 @@ namespace TR200
             }
         }
         /// <summary>
-        /// Stands in for the DataReceived event under Mono: hands waiting bytes to the same handler,
-        /// off the UI thread, while the port is open.
+        /// Stands in for the DataReceived event under Mono: while the port is open, waiting bytes go
+        /// to the same handler on the UI thread, since Mono's controls fail when a second thread
+        /// changes them.
         /// </summary>
         private void MonoCommReader()
         {
@@ -251,7 +259,7 @@ namespace TR200
                 {
                     if (m_Comm.IsOpen && m_Comm.BytesToRead > 0)
                     {
-                        m_Comm_DataReceived(m_Comm, null);
+                        Invoke(new SerialDataReceivedEventHandler(m_Comm_DataReceived), m_Comm, null);
                         continue;
                     }
                 }

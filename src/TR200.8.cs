@@ -358,11 +358,12 @@ namespace TR200
                 dataGridView_chan.Rows[rows].Visible = false;
                 dataGridView_chan.BindingContext[dataGridView_chan.DataSource].ResumeBinding();
             }
-            // The channel count is fetched synchronously, and Join blocks the UI for up to about
-            // 600 ms, so that read() builds its list with the new chan_num.
+            // The channel count is fetched synchronously for up to about 600 ms, so that read()
+            // builds its list with the new chan_num; replies handed to the UI thread are handled
+            // meanwhile.
             Thread th2 = new Thread(thper_readcout);//加载波道数
             th2.Start();
-            th2.Join();
+            while (!th2.Join(10)) Application.DoEvents();
             th = new Thread(read);
             th.IsBackground = true;
             th.Start();

@@ -126,14 +126,19 @@ namespace TR200.Tests
         }
 
         [Fact]
-        public void AfterAReadTheSignalStrengthIsPolled()
+        public void AfterAReadSignalStrengthAndTemperatureArePolled()
         {
             using (Session s = new Session())
             {
                 s.Connect();
-                s.ReadAll();
                 s.Radio.Set("042=1789");
+                s.Radio.Set("043=2048");
+                System.Threading.Thread.Sleep(1500);
+                Assert.Equal("", s.Text("textBox_signal_intensity2"));
+                s.ReadAll();
                 s.WaitFor(() => s.Text("textBox_signal_intensity2") == "1789", "signal strength", 4000);
+                Assert.Equal("1789", s.Text("textBox_signal_intensity"));
+                s.WaitFor(() => s.Text("textBox_temperature") == "14.7710", "temperature", 4000);
             }
         }
     }

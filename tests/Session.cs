@@ -22,8 +22,32 @@ namespace TR200.Tests
         public readonly List<string> Messages = new List<string>();
         public string FileToChoose;
         global::TR200.TR200 form;
-        readonly Thread ui, answerer;
+        readonly Thread answerer;
         volatile bool done;
+
+        /// <summary>
+        /// One UI thread for the whole run, as a program has one; each session's window is made
+        /// and shown on it.
+        /// </summary>
+        static readonly Control uiThread = StartUiThread();
+
+        static Control StartUiThread()
+        {
+            Control marshal = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread t = new Thread(() =>
+            {
+                marshal = new Control();
+                IntPtr handle = marshal.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.IsBackground = true;
+            t.Start();
+            ready.WaitOne();
+            return marshal;
+        }
 
         public Session(bool startRadio = true)
         {
@@ -31,17 +55,11 @@ namespace TR200.Tests
             {
                 Radio.Start();
             }
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() =>
+            uiThread.Invoke((MethodInvoker)delegate
             {
                 form = new global::TR200.TR200();
-                form.Shown += delegate { shown.Set(); };
-                Application.Run(form);
+                form.Show();
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Assert.True(shown.WaitOne(30000), "the window did not open");
             answerer = new Thread(Answer);
             answerer.IsBackground = true;
             answerer.Start();
@@ -105,6 +123,11 @@ namespace TR200.Tests
         public string Status
         {
             get { return Run(() => Get<ToolStripStatusLabel>("label_info").Text); }
+        }
+
+        public bool WindowClosed
+        {
+            get { return form.IsDisposed; }
         }
 
         public int ChanNum
@@ -216,15 +239,12 @@ namespace TR200.Tests
         public void Dispose()
         {
             done = true;
-            try
+            answerer.Join();
+            uiThread.Invoke((MethodInvoker)delegate
             {
-                Run(() => Get<SerialPort>("m_Comm").Close());
-                form.BeginInvoke((MethodInvoker)form.Close);
-            }
-            catch (Exception)
-            {
-            }
-            ui.Join(10000);
+                Get<SerialPort>("m_Comm").Close();
+                form.Close();
+            });
             Radio.Stop();
         }
     }
