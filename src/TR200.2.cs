@@ -514,7 +514,10 @@ namespace TR200
             this.dataGridView_chan.RowTemplate.Height = 23;
             this.dataGridView_chan.Size = new System.Drawing.Size(681, 272);
             this.dataGridView_chan.TabIndex = 0;
+            this.dataGridView_chan.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_chan_ComboCellValueChanged);
             this.dataGridView_chan.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_chan_CellValueChanged);
+            this.dataGridView_chan.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView_chan_CellFormatting);
+            this.dataGridView_chan.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridView_chan_EditingControlShowing);
             this.dataGridView_chan.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView_chan_DataError);
             this.dataGridView_chan.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_chan_CellClick);
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace TR200
@@ -271,6 +272,65 @@ namespace TR200
         private void dataGridView_chan_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             ShowInfo("波道" + (e.RowIndex + 1) + "第" + (e.ColumnIndex + 1) + "列: " + e.Exception.Message);
+        }
+
+        /// <summary>
+        /// A combo cell of the grid under Mono, whose combo cells neither show their list's text for
+        /// the code they hold nor commit the picked item's code, as .NET's do; null elsewhere.
+        /// </summary>
+        private DataGridViewComboBoxCell MonoComboCell(int row, int column)
+        {
+            return row < 0 || Type.GetType("Mono.Runtime") == null ? null : dataGridView_chan.Rows[row].Cells[column] as DataGridViewComboBoxCell;
+        }
+
+        /// <summary>
+        /// Mono: a combo cell shows the text that its list gives for its code; other values as they are.
+        /// </summary>
+        private void dataGridView_chan_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxCell cell = MonoComboCell(e.RowIndex, e.ColumnIndex);
+            if (cell != null)
+            {
+                foreach (DataRow item in ((DataTable)cell.DataSource).Rows)
+                {
+                    if (item[cell.ValueMember].Equals(e.Value))
+                    {
+                        e.Value = item[cell.DisplayMember];
+                        e.FormattingApplied = true;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono: the editing combo box starts on the cell's code and keeps the value it had.
+        /// </summary>
+        private void dataGridView_chan_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox combo = e.Control as ComboBox;
+            DataGridViewCell cell = dataGridView_chan.CurrentCell;
+            if (combo != null && MonoComboCell(cell.RowIndex, cell.ColumnIndex) != null)
+            {
+                combo.Tag = cell.Value;
+                // With nothing selected the list's position goes to its first row, which Mono then
+                // selects if the position was elsewhere; from there, nothing selected stays so.
+                combo.SelectedIndex = -1;
+                combo.SelectedValue = Convert.ToString(cell.Value);
+            }
+        }
+
+        /// <summary>
+        /// Mono commits the editing combo box's text. Before dataGridView_chan_CellValueChanged
+        /// reads the cell, it gets the picked item's code, or with nothing picked the value it had.
+        /// </summary>
+        private void dataGridView_chan_ComboCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            ComboBox combo = dataGridView_chan.EditingControl as ComboBox;
+            DataGridViewCell cell = dataGridView_chan.CurrentCell;
+            if (combo != null && cell.IsInEditMode && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex && MonoComboCell(e.RowIndex, e.ColumnIndex) != null)
+            {
+                m_DataTable.Rows[e.RowIndex][e.ColumnIndex] = combo.SelectedIndex == -1 ? combo.Tag : combo.SelectedValue;
+            }
         }
 
         /// <summary>

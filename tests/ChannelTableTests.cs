@@ -34,6 +34,47 @@ namespace TR200.Tests
             }
         }
 
+        /// <summary>
+        /// Enters a cell through the grid's editing path and leaves it, picking the item with the
+        /// given text in the editing combo box first, or nothing.
+        /// </summary>
+        static void Edit(Session s, int row, int column, string pick)
+        {
+            s.Run(() =>
+            {
+                DataGridView grid = s.Get<DataGridView>("dataGridView_chan");
+                grid.CurrentCell = grid.Rows[row].Cells[column];
+                grid.BeginEdit(false);
+                ComboBox combo = (ComboBox)grid.EditingControl;
+                if (pick != null)
+                {
+                    combo.SelectedIndex = combo.FindStringExact(pick);
+                }
+                grid.EndEdit();
+            });
+        }
+
+        [Fact]
+        public void ComboCellsShowTheirListsTextAndCommitCodes()
+        {
+            using (Session s = new Session())
+            {
+                s.Connect();
+                s.ReadAll();
+                DataGridView grid = s.Get<DataGridView>("dataGridView_chan");
+                Edit(s, 0, 4, null);
+                Edit(s, 3, 1, "数字模式");
+                Edit(s, 3, 4, "20W");
+                Assert.Equal(new object[] { "30W", "数字模式", "自动计算" }, s.Run(() => new[] {
+                    grid.Rows[0].Cells[4].FormattedValue, grid.Rows[3].Cells[1].FormattedValue, grid.Rows[3].Cells[6].FormattedValue }));
+                Assert.Equal(65, s.Run(() => ((DataTable)Cell(s, 3, 6).DataSource).Rows.Count));
+                s.Click("toolStripButton_write");
+                s.WaitMessage("写入完成!请手动重启设备使配置参数生效");
+                Assert.StartsWith("01,435125000,445125000,3,0,014,", s.Radio.Channels["01"]);
+                Assert.StartsWith("03,405000000,405000000,2,0,000,", s.Radio.Channels["04"]);
+            }
+        }
+
         [Fact]
         public void FrequenciesAreCompletedAndMustBeAMultipleOf6250Hz()
         {
