@@ -237,10 +237,23 @@ namespace TR200
                 // Read returns at most the 256 bytes asked for and may return fewer. Any remaining
                 // bytes raise another DataReceived event.
                 int len = sp.Read(mbytes, 0, 256);
-                for (int i = 0; i < len; i++)
+                // The event comes on a thread of the port's; the replies change controls and
+                // timers, so they are handled on the UI thread. A reply that fails to parse is
+                // reported and the bytes after it are still handled.
+                Invoke((MethodInvoker)delegate
                 {
-                    RunRcvStateMachine(mbytes[i]);
-                }
+                    for (int i = 0; i < len; i++)
+                    {
+                        try
+                        {
+                            RunRcvStateMachine(mbytes[i]);
+                        }
+                        catch (Exception ex)
+                        {
+                            ShowInfo(ex.Message);
+                        }
+                    }
+                });
             }
             catch (Exception)
             {
@@ -248,8 +261,7 @@ namespace TR200
         }
         /// <summary>
         /// Stands in for the DataReceived event under Mono: while the port is open, waiting bytes go
-        /// to the same handler on the UI thread, since Mono's controls fail when a second thread
-        /// changes them.
+        /// to the same handler from this thread, as the event's own thread does on Windows.
         /// </summary>
         private void MonoCommReader()
         {
@@ -259,7 +271,7 @@ namespace TR200
                 {
                     if (m_Comm.IsOpen && m_Comm.BytesToRead > 0)
                     {
-                        Invoke(new SerialDataReceivedEventHandler(m_Comm_DataReceived), m_Comm, null);
+                        m_Comm_DataReceived(m_Comm, null);
                         continue;
                     }
                 }
@@ -715,11 +727,11 @@ namespace TR200
                         }
                         if (i == 17)
                         {
-                            textBox_freqchan.Text = "422.5~426.5";
+                            textBox_freqchan.Text = "422.5~426.25";
                         }
                         if (i == 18)
                         {
-                            textBox_freqchan.Text = "426.5~430";
+                            textBox_freqchan.Text = "426.25~430";
                         }
                     }
                     else if (rdata[1] == "444")
@@ -1041,6 +1053,7 @@ namespace TR200
                 currentOperation = "保存";
                 // TimerCounter is armed even though SaveConfig only writes a local file.
                 TimerCounter = TimeOut;
+                SaveAnother = false;
                 SaveConfig();
 
             }
@@ -1056,6 +1069,7 @@ namespace TR200
         private void SaveConfig()
         {
             string path = "";
+            SaveFlag = false;
             if (SaveAnother == true)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -1066,7 +1080,7 @@ namespace TR200
                 {
                     path = saveFileDialog.FileName;
                     // SaveFlag is set only when a path has been chosen. Cancelling the dialog
-                    // leaves the earlier flag as it was.
+                    // writes nothing.
                     SaveFlag = true;
                 }
             }

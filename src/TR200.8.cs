@@ -271,6 +271,7 @@ namespace TR200
                         // Each command gets a fresh one-shot timer that fires once after 1000 ms
                         // with no repeat. If _TimerOutFlag is raised before a reply comes in, the
                         // sequence is abandoned.
+                        timer?.Dispose();
                         timer = new System.Threading.Timer(this.timer_Tick);//实例化timer
                         timer.Change(1000, 0);
                         SendCmd(Convert.ToString(ReadList[num - 1]));
@@ -468,6 +469,7 @@ namespace TR200
                     {
                         _TimerOutFlag = false;
                         RcvFlag = false;
+                        timer?.Dispose();
                         timer = new System.Threading.Timer(this.timer_Tick);//实例化timer
                         timer.Change(1000, 0);
                         SendCmd(Convert.ToString(WriteList[num - 1]));

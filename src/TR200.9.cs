@@ -457,9 +457,9 @@ namespace TR200
                         // Scaling by 100000 gives the frequency in units of 10 Hz, so 6.25 kHz
                         // becomes 625. For example 400.00625 gives 40000625, which divides evenly
                         // and is kept. 400.005 gives 40000500, which leaves 500 and is rejected
-                        // and cleared. Text that is not a number throws here and the catch clears
-                        // the cell.
-                        if ((int)(Convert.ToDecimal(m_DataTable.Rows[e.RowIndex][2]) * 100000) % 625 != 0)
+                        // and cleared, as is 400.000001, which leaves 0.1. Text that is not a
+                        // number throws here and the catch clears the cell.
+                        if (Convert.ToDecimal(m_DataTable.Rows[e.RowIndex][2]) * 100000 % 625 != 0)
                         {
                             MessageBox.Show("频率必须是6.25K的整数倍！");
                             m_DataTable.Rows[e.RowIndex][2] = null;
@@ -504,7 +504,7 @@ namespace TR200
                         {
                             m_DataTable.Rows[e.RowIndex][3] = m_DataTable.Rows[e.RowIndex][3].ToString().PadRight(10, '0');
                         }
-                        if ((int)(Convert.ToDecimal(m_DataTable.Rows[e.RowIndex][3]) * 100000) % 625 != 0)
+                        if (Convert.ToDecimal(m_DataTable.Rows[e.RowIndex][3]) * 100000 % 625 != 0)
                         {
                             MessageBox.Show("频率必须是6.25K的整数倍！");
                             m_DataTable.Rows[e.RowIndex][3] = null;
@@ -568,9 +568,8 @@ namespace TR200
             {
                 // The threshold must be between 0 and 3299. It is left-padded to four digits, so
                 // "25" is sent as "0025". The three commas leave the middle fields of the T712,041
-                // command empty. Text that is not an integer throws from Convert.ToInt32 before
-                // the range test.
-                if (Convert.ToInt32(textBox_Recthreshold.Text) >= 0 && Convert.ToInt32(textBox_Recthreshold.Text) < 3300)
+                // command empty. Text that is not an integer gets the range message.
+                if (int.TryParse(textBox_Recthreshold.Text, out int threshold) && threshold >= 0 && threshold < 3300)
                 {
                     SendCmd("T712,041" + ",," + "," + textBox_Recthreshold.Text.Trim().PadLeft(4, '0'));
                     currentOperation = "接收门限";
@@ -593,7 +592,7 @@ namespace TR200
         {
             if (textBox_Recthreshold2.Text.Trim() != "")
             {
-                if (Convert.ToInt32(textBox_Recthreshold2.Text) >= 0 && Convert.ToInt32(textBox_Recthreshold2.Text) < 3300)
+                if (int.TryParse(textBox_Recthreshold2.Text, out int threshold) && threshold >= 0 && threshold < 3300)
                 {
                     SendCmd("T712,041" + ",," + "," + textBox_Recthreshold2.Text.Trim().PadLeft(4, '0'));
                     currentOperation = "接收门限";
@@ -619,7 +618,7 @@ namespace TR200
         {
             if (textBox_Recthreshold2.Text.Trim() != "")
             {
-                if (!(Convert.ToInt32(textBox_Recthreshold2.Text) >= 0 && Convert.ToInt32(textBox_Recthreshold2.Text) < 3300))
+                if (!(int.TryParse(textBox_Recthreshold2.Text, out int threshold) && threshold >= 0 && threshold < 3300))
                 {
                     MessageBox.Show("输入范围应小于3300！");
                 }

@@ -50,7 +50,7 @@ namespace TR200.Tests
         {
             using (Session s = new Session(false))
             {
-                string[] shown = { "0:频段错误", "1:430~435", "5:450~455", "8:465~470", "11:400~403.75", "14:411.25~415", "17:422.5~426.5", "18:426.5~430" };
+                string[] shown = { "0:频段错误", "1:430~435", "5:450~455", "8:465~470", "11:400~403.75", "14:411.25~415", "17:422.5~426.25", "18:426.25~430" };
                 foreach (string pair in shown)
                 {
                     string[] p = pair.Split(':');
@@ -58,7 +58,7 @@ namespace TR200.Tests
                     Assert.Equal(p[1], s.Text("textBox_freqchan"));
                 }
                 Feed(s, Frame("T712,409,9"));
-                Assert.Equal("426.5~430", s.Text("textBox_freqchan"));
+                Assert.Equal("426.25~430", s.Text("textBox_freqchan"));
             }
         }
 

@@ -44,7 +44,10 @@ namespace TR200.Tests
             {
                 s.Radio.Set("098=03");
                 s.Connect();
+                bool offUiThread = false;
+                s.Run(() => s.Get<TextBox>("textBox_curchan").TextChanged += (o, e) => offUiThread |= ((Control)o).InvokeRequired);
                 s.ReadAll();
+                Assert.False(offUiThread, "a reply was handled off the UI thread");
                 Assert.Equal("读取完成!", s.Status);
                 Assert.Equal("V2.7.0", s.Text("textBox_TR200software"));
                 Assert.Equal("TX0000017", s.Text("textBox_TXserialnum"));

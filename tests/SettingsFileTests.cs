@@ -56,6 +56,10 @@ namespace TR200.Tests
                 s.Click("saveasToolStripMenuItem");
                 s.WaitFor(() => File.Exists(path) && File.ReadAllText(path).Contains("波道04="), "the chosen file");
                 Assert.Contains("波道03=02,437.006250,447.006250,1,003,003,0,101,101,", File.ReadAllText(path));
+                string config = Path.Combine(s.Run(() => Application.StartupPath), "Config.ini");
+                File.Delete(config);
+                s.Click("saveToolStripMenuItem");
+                s.WaitFor(() => File.Exists(config), "保存 after 另存为 to write Config.ini");
             }
         }
 

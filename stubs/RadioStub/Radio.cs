@@ -244,7 +244,7 @@ namespace RadioStub
                 return 0;
             }
             double mhz = Convert.ToDouble(fields.Split(',')[2]) / 1000000;
-            double[] low = { 400, 403.75, 407.5, 411.25, 415, 418.75, 422.5, 426.5, 430 };
+            double[] low = { 400, 403.75, 407.5, 411.25, 415, 418.75, 422.5, 426.25, 430 };
             if (mhz >= 430 && mhz <= 470)
             {
                 return Math.Min(8, (int)((mhz - 430) / 5) + 1);
