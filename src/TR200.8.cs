@@ -662,9 +662,10 @@ namespace TR200
         {
             if (textBox_curchan.Text.Trim() != "")
             {
-                // Only values 1..chan_num are sent, padded to two digits. Non-numeric text makes
-                // Convert.ToInt32 throw inside this handler.
-                if ((Convert.ToInt32(textBox_curchan.Text) > 0) && (Convert.ToInt32(textBox_curchan.Text) <= chan_num))//防止超过波道数
+                // Only values 1..chan_num are sent, padded to two digits. Non-numeric text counts
+                // as 0.
+                int.TryParse(textBox_curchan.Text, out int chan);
+                if ((chan > 0) && (chan <= chan_num))//防止超过波道数
                 {
                     SendCmd("T712,035,,," + textBox_curchan.Text.Trim().PadLeft(2, '0'));
                     currentOperation = "当前波道更新";
@@ -672,7 +673,7 @@ namespace TR200
                     m_timer.Enabled = true;
                     ShowInfo(currentOperation + "...");
                 }
-                else if (Convert.ToInt32(textBox_curchan.Text) > chan_num)
+                else if (chan > chan_num)
                 {
                     MessageBox.Show("当前最大波道数为" + chan_num + "!");
                     // An out-of-range entry is reset to "01" and not sent.
@@ -699,12 +700,13 @@ namespace TR200
         {
             if (textBox_curchan.Text.Trim() != "")
             {
-                if (Convert.ToInt32(textBox_curchan.Text) > chan_num)
+                int.TryParse(textBox_curchan.Text, out int chan);
+                if (chan > chan_num)
                 {
                     MessageBox.Show("当前最大波道数为" + chan_num + "!");
                     textBox_curchan.Text = "01";
                 }
-                else if (Convert.ToInt32(textBox_curchan.Text) <= 0)
+                else if (chan <= 0)
                 {
                     MessageBox.Show("当前波道不能为0");
                     textBox_curchan.Text = "01";

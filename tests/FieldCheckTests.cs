@@ -31,6 +31,9 @@ namespace TR200.Tests
                 s.Call("textBox_curchan_Leave", null, EventArgs.Empty);
                 s.WaitMessage("当前波道不能为0");
                 Assert.Equal("01", s.Text("textBox_curchan"));
+                s.SetText("textBox_curchan", "x");
+                s.Call("button_curchan_update_Click", null, EventArgs.Empty);
+                Assert.Equal("01", s.Text("textBox_curchan"));
                 s.SetText("textBox_curchan", "16");
                 s.Call("textBox_curchan_Leave", null, EventArgs.Empty);
                 Assert.Equal("16", s.Text("textBox_curchan"));
