@@ -44,14 +44,14 @@ namespace TR200.Tests
                 s.SetText("textBox_Recthreshold2", "");
                 s.Call("textBox_Recthreshold2_Leave", null, EventArgs.Empty);
                 s.WaitMessage("输入不能为空！");
+                s.SetText("textBox_Recthreshold2", "12a");
+                s.SetText("textBox_Recthreshold", "12a");
                 foreach (string handler in new[] { "textBox_Recthreshold2_Leave", "button_Recthreshold_update2_Click", "button_Recthreshold_update_Click" })
                 {
                     lock (s.Messages)
                     {
                         s.Messages.Clear();
                     }
-                    s.SetText("textBox_Recthreshold2", "12a");
-                    s.SetText("textBox_Recthreshold", "12a");
                     s.Call(handler, null, EventArgs.Empty);
                     s.WaitMessage("输入范围应小于3300！");
                 }
