@@ -1,4 +1,4 @@
-// TR200.2.cs imports this namespace; nothing in it is used.
+// TR200.Designer.cs imports this namespace; nothing in it is used.
 namespace TR200.Properties
 {
 }
