@@ -1,12 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
-using System.ComponentModel.Design;
-using System.Drawing.Design;
-using System.Resources;
-using System.Windows.Forms;
-using System.Windows.Forms.Design;
-using System.Windows.Forms.VisualStyles;
-using System.Data.SqlTypes;
 
 namespace TR200
 {

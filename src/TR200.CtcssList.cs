@@ -1,7 +1,4 @@
 using System.Data;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Windows.Forms;
 
 namespace TR200
 {

@@ -1,14 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
-using System.Resources;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using System.Diagnostics.Eventing.Reader;
-using System.Drawing.Imaging;
-using TR200.Properties;
 
 namespace TR200
 {

@@ -1,9 +1,5 @@
 using System.Data;
-using System.Runtime;
-using System.IO.Ports;
 using System.Windows.Forms;
-
-using System.Net.Sockets;
 
 namespace TR200
 {

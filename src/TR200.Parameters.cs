@@ -1,7 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.IO.Ports;
-using System.Runtime.InteropServices; //引用函数库
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO.Ports;
 using System.Collections;
-using System.Configuration;
-using System.Linq.Expressions;
 
 namespace TR200
 {

@@ -1,6 +1,4 @@
-using System.Text;
 using System.Windows.Forms;
-using System.Threading;
 
 namespace TR200
 {
