@@ -87,7 +87,7 @@ namespace TR200
         /// 99 rows, each with its channel number 1..99 in column 0. The other columns stay empty
         /// until a 001 reply fills that row.
         /// </summary>
-        private DataTable ChanSettingDataTabel()
+        private DataTable ChanSettingDataTable()
         {
             DataTable dt = new DataTable();
             dt.Columns.Add(new DataColumn("Column_chan"));
@@ -371,7 +371,7 @@ namespace TR200
                         m_timer.Enabled = false;
                         // The channel number in field 2 is 1-based. Row index - 1 must exist, so
                         // valid numbers are 1..99, matching the 99 rows built by
-                        // ChanSettingDataTabel.
+                        // ChanSettingDataTable.
                         int index = Convert.ToInt32(rdata[2]);
                         this.dataGridView_chan.Rows[index - 1].Visible = true;
                         m_DataTable.Rows[index - 1][1] = rdata[3];
@@ -392,69 +392,69 @@ namespace TR200
                         m_DataTable.Rows[index - 1][10] = rdata[12].Substring(1, 3);
                         // Cells 6, 7, 9 and 10 are fetched once here and reconfigured below
                         // according to the channel mode in field 3.
-                        DataGridViewComboBoxCell TXHZDataGridviewCombBox1 = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[Convert.ToInt32(rdata[2]) - 1].Cells[6];//发射静噪
-                        DataGridViewComboBoxCell TXHZDataGridviewCombBox2 = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[Convert.ToInt32(rdata[2]) - 1].Cells[7];//接收静噪
-                        DataGridViewComboBoxCell TXHZDataGridviewCombBox4 = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[Convert.ToInt32(rdata[2]) - 1].Cells[9];//接收静噪
-                        DataGridViewComboBoxCell TXHZDataGridviewCombBox5 = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[Convert.ToInt32(rdata[2]) - 1].Cells[10];//接收静噪
+                        DataGridViewComboBoxCell cbuplinkddm = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[index - 1].Cells[6];
+                        DataGridViewComboBoxCell cbdownlinkddm = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[index - 1].Cells[7];
+                        DataGridViewComboBoxCell cbuplinkddmtype = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[index - 1].Cells[9];
+                        DataGridViewComboBoxCell cbdownlinkddmtype = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[index - 1].Cells[10];
                         // Mode "00" locks every code cell. Modes "03" and "02" bind cells 6 and 7
                         // to ComboColorCodeDataList. Every other mode binds them to
                         // ComboCTCSSDataList.
                         if (rdata[3]=="00")
                         {
-                            TXHZDataGridviewCombBox1.ReadOnly = true;
-                            TXHZDataGridviewCombBox2.ReadOnly = true;
+                            cbuplinkddm.ReadOnly = true;
+                            cbdownlinkddm.ReadOnly = true;
                             // The chained assignment sets both cells to 0.
-                            TXHZDataGridviewCombBox1.Value = TXHZDataGridviewCombBox2.Value = 0;
-                            TXHZDataGridviewCombBox4.ReadOnly = true;
-                            TXHZDataGridviewCombBox5.ReadOnly = true;
-                            TXHZDataGridviewCombBox4.Value = TXHZDataGridviewCombBox5.Value = null;
+                            cbuplinkddm.Value = cbdownlinkddm.Value = 0;
+                            cbuplinkddmtype.ReadOnly = true;
+                            cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
 
                         }
                         else if (rdata[3] == "03")
                         {
-                            TXHZDataGridviewCombBox2.DataSource = TXHZDataGridviewCombBox1.DataSource = ComboColorCodeDataList();
-                            TXHZDataGridviewCombBox1.ReadOnly = TXHZDataGridviewCombBox2.ReadOnly = false;
+                            cbdownlinkddm.DataSource = cbuplinkddm.DataSource = ComboColorCodeDataList();
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false;
                             // Cells 9 and 10 are locked and cleared for every mode except "02".
-                            TXHZDataGridviewCombBox4.ReadOnly = TXHZDataGridviewCombBox5.ReadOnly = true;
-                            TXHZDataGridviewCombBox4.Value = TXHZDataGridviewCombBox5.Value = null;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
 
                         }
                         else if(rdata[3] == "02")
                         {
                             // In mode "02", cells 9 and 10 keep whatever ReadOnly state and value
                             // they already had.
-                            TXHZDataGridviewCombBox2.DataSource = TXHZDataGridviewCombBox1.DataSource = ComboColorCodeDataList();
-                            TXHZDataGridviewCombBox1.ReadOnly = TXHZDataGridviewCombBox2.ReadOnly = false;
+                            cbdownlinkddm.DataSource = cbuplinkddm.DataSource = ComboColorCodeDataList();
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false;
 
                         }
                         else
                         {
-                            TXHZDataGridviewCombBox1.DataSource = ComboCTCSSDataList();
-                            TXHZDataGridviewCombBox1.ReadOnly = false;
-                            TXHZDataGridviewCombBox2.DataSource = ComboCTCSSDataList();
-                            TXHZDataGridviewCombBox2.ReadOnly = false;
-                            TXHZDataGridviewCombBox4.ReadOnly = TXHZDataGridviewCombBox5.ReadOnly = true;
-                            TXHZDataGridviewCombBox4.Value = TXHZDataGridviewCombBox5.Value = null;
+                            cbuplinkddm.DataSource = ComboCTCSSDataList();
+                            cbuplinkddm.ReadOnly = false;
+                            cbdownlinkddm.DataSource = ComboCTCSSDataList();
+                            cbdownlinkddm.ReadOnly = false;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
 
                         }
                         // Cell 8 follows the same mode split: locked and cleared for "00",
                         // CombobandwidthDataList for "03" and "02", ComboMonibandwidthDataList
                         // otherwise.
-                        DataGridViewComboBoxCell TXHZDataGridviewCombBox3 = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[Convert.ToInt32(rdata[2]) - 1].Cells[8];//宽窄代
+                        DataGridViewComboBoxCell cbbandwidth = (DataGridViewComboBoxCell)this.dataGridView_chan.Rows[index - 1].Cells[8];
                         if (rdata[3] == "00")//哑模式
                          {
-                             TXHZDataGridviewCombBox3.ReadOnly = true;
-                             TXHZDataGridviewCombBox3.Value = null;
+                             cbbandwidth.ReadOnly = true;
+                             cbbandwidth.Value = null;
                          }
                         else if (rdata[3] == "03" || rdata[3] == "02")
                         {
-                            TXHZDataGridviewCombBox3.DataSource = CombobandwidthDataList();
-                            TXHZDataGridviewCombBox3.ReadOnly = false;
+                            cbbandwidth.DataSource = CombobandwidthDataList();
+                            cbbandwidth.ReadOnly = false;
                         }
                         else
                         {
-                            TXHZDataGridviewCombBox3.DataSource = ComboMonibandwidthDataList();
-                            TXHZDataGridviewCombBox3.ReadOnly = false;
+                            cbbandwidth.DataSource = ComboMonibandwidthDataList();
+                            cbbandwidth.ReadOnly = false;
                         }
 
                         m_timer.Enabled = false;
@@ -649,8 +649,8 @@ namespace TR200
                         // The raw reading is scaled by 3.3 / 4096 before the polynomial fit.
                         // Example: 2048 gives 1.65, then Wenduchang turns that into the value
                         // shown. Convert.ToInt16 throws for text outside −32768..32767.
-                        int hex = Convert.ToInt16(rdata[4]);
-                        double x = hex * 3.3 / 4096.0;
+                        int raw = Convert.ToInt16(rdata[4]);
+                        double x = raw * 3.3 / 4096.0;
                         x = Wenduchang(x);
                         textBox_temperature.Text = x.ToString("f4");
                         m_timer.Enabled = false;

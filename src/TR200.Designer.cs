@@ -111,8 +111,8 @@ namespace TR200
             this.checkBox_50Hz = new System.Windows.Forms.CheckBox();
             this.label31 = new System.Windows.Forms.Label();
             this.textBox_channumber = new System.Windows.Forms.TextBox();
-            this.maskedTextBox_TX = new System.Windows.Forms.TextBox();
-            this.maskedTextBox_RX = new System.Windows.Forms.TextBox();
+            this.textBox_TXfreq = new System.Windows.Forms.TextBox();
+            this.textBox_RXfreq = new System.Windows.Forms.TextBox();
             this.label28 = new System.Windows.Forms.Label();
             this.label27 = new System.Windows.Forms.Label();
             this.button_up = new System.Windows.Forms.Button();
@@ -188,7 +188,7 @@ namespace TR200
             this.label44 = new System.Windows.Forms.Label();
             this.textBox_freqchan = new System.Windows.Forms.MaskedTextBox();
 
-            this.buttone_pinduan = new System.Windows.Forms.Button();
+            this.button_pinduan = new System.Windows.Forms.Button();
             this.label_txpll = new System.Windows.Forms.Label();
             this.button_txpll = new System.Windows.Forms.Button();
             this.pictureBox_txpll = new System.Windows.Forms.PictureBox();
@@ -1154,8 +1154,8 @@ namespace TR200
             this.splitContainer5.Panel1.Controls.Add(this.checkBox_50Hz);
             this.splitContainer5.Panel1.Controls.Add(this.label31);
             this.splitContainer5.Panel1.Controls.Add(this.textBox_channumber);
-            this.splitContainer5.Panel1.Controls.Add(this.maskedTextBox_TX);
-            this.splitContainer5.Panel1.Controls.Add(this.maskedTextBox_RX);
+            this.splitContainer5.Panel1.Controls.Add(this.textBox_TXfreq);
+            this.splitContainer5.Panel1.Controls.Add(this.textBox_RXfreq);
             this.splitContainer5.Panel1.Controls.Add(this.label28);
             this.splitContainer5.Panel1.Controls.Add(this.label27);
             this.splitContainer5.Panel1.Controls.Add(this.button_up);
@@ -1349,21 +1349,21 @@ namespace TR200
             this.textBox_channumber.TabIndex = 148;
             this.textBox_channumber.Text = "1";
             // 
-            // maskedTextBox_TX
+            // textBox_TXfreq
             // 
-            this.maskedTextBox_TX.Location = new System.Drawing.Point(90, 96);
-            this.maskedTextBox_TX.Name = "maskedTextBox_TX";
-            this.maskedTextBox_TX.ReadOnly = true;
-            this.maskedTextBox_TX.Size = new System.Drawing.Size(75, 21);
-            this.maskedTextBox_TX.TabIndex = 149;
+            this.textBox_TXfreq.Location = new System.Drawing.Point(90, 96);
+            this.textBox_TXfreq.Name = "textBox_TXfreq";
+            this.textBox_TXfreq.ReadOnly = true;
+            this.textBox_TXfreq.Size = new System.Drawing.Size(75, 21);
+            this.textBox_TXfreq.TabIndex = 149;
             // 
-            // maskedTextBox_RX
+            // textBox_RXfreq
             // 
-            this.maskedTextBox_RX.Location = new System.Drawing.Point(90, 71);
-            this.maskedTextBox_RX.Name = "maskedTextBox_RX";
-            this.maskedTextBox_RX.ReadOnly = true;
-            this.maskedTextBox_RX.Size = new System.Drawing.Size(75, 21);
-            this.maskedTextBox_RX.TabIndex = 148;
+            this.textBox_RXfreq.Location = new System.Drawing.Point(90, 71);
+            this.textBox_RXfreq.Name = "textBox_RXfreq";
+            this.textBox_RXfreq.ReadOnly = true;
+            this.textBox_RXfreq.Size = new System.Drawing.Size(75, 21);
+            this.textBox_RXfreq.TabIndex = 148;
             // 
             // label28
             // 
@@ -2028,7 +2028,7 @@ namespace TR200
             this.groupBox_tx.Controls.Add(this.label44);
             this.groupBox_tx.Controls.Add(this.textBox_freqchan);
 
-            this.groupBox_tx.Controls.Add(this.buttone_pinduan);
+            this.groupBox_tx.Controls.Add(this.button_pinduan);
             this.groupBox_tx.Controls.Add(this.label_txpll);
             this.groupBox_tx.Controls.Add(this.button_txpll);
             this.groupBox_tx.Controls.Add(this.pictureBox_txpll);
@@ -2243,15 +2243,15 @@ namespace TR200
             this.textBox_freqchan.TabIndex = 261;
             this.textBox_freqchan.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // buttone_pinduan
+            // button_pinduan
             // 
-            this.buttone_pinduan.Location = new System.Drawing.Point(216, 233);
-            this.buttone_pinduan.Name = "buttone_pinduan";
-            this.buttone_pinduan.Size = new System.Drawing.Size(39, 23);
-            this.buttone_pinduan.TabIndex = 260;
-            this.buttone_pinduan.Text = "查询";
-            this.buttone_pinduan.UseVisualStyleBackColor = true;
-            this.buttone_pinduan.Click += new System.EventHandler(this.buttone_pinduan_Click);
+            this.button_pinduan.Location = new System.Drawing.Point(216, 233);
+            this.button_pinduan.Name = "button_pinduan";
+            this.button_pinduan.Size = new System.Drawing.Size(39, 23);
+            this.button_pinduan.TabIndex = 260;
+            this.button_pinduan.Text = "查询";
+            this.button_pinduan.UseVisualStyleBackColor = true;
+            this.button_pinduan.Click += new System.EventHandler(this.buttone_pinduan_Click);
             // 
             // label_txpll
             // 

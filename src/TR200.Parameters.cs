@@ -144,11 +144,11 @@ namespace TR200
                         m_DataTable.Rows[j - 1][9] = split[7];//发射CTCDT
                         m_DataTable.Rows[j - 1][10] = split[8];//接收CTCDT
 
-                        DataGridViewComboBoxCell dgCombo = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[6];
-                        DataGridViewComboBoxCell dgCombo2 = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[7];
-                        DataGridViewComboBoxCell dgCombo3 = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[8];
-                        DataGridViewComboBoxCell dgCombo4 = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[9];
-                        DataGridViewComboBoxCell dgCombo5 = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[10];
+                        DataGridViewComboBoxCell cbuplinkddm = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[6];
+                        DataGridViewComboBoxCell cbdownlinkddm = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[7];
+                        DataGridViewComboBoxCell cbbandwidth = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[8];
+                        DataGridViewComboBoxCell cbuplinkddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[9];
+                        DataGridViewComboBoxCell cbdownlinkddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[j - 1].Cells[10];
                         // The mode field decides which combo cells are editable and which list
                         // feeds them. It is compared as text, so the file must use two-digit codes
                         // like "00" and "03".
@@ -156,44 +156,44 @@ namespace TR200
                         {
                             // In mode "00" all five combo cells are locked. Cells 6 and 7 are set
                             // to 0, and cells 8 to 10 are cleared.
-                            dgCombo.ReadOnly = dgCombo2.ReadOnly = true;
-                            dgCombo.Value = dgCombo2.Value = 0;
-                            dgCombo3.ReadOnly = true;
-                            dgCombo3.Value = null;
-                            dgCombo4.ReadOnly = dgCombo5.ReadOnly = true;
-                            dgCombo5.Value = null;
-                            dgCombo4.Value = null;
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = true;
+                            cbuplinkddm.Value = cbdownlinkddm.Value = 0;
+                            cbbandwidth.ReadOnly = true;
+                            cbbandwidth.Value = null;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbdownlinkddmtype.Value = null;
+                            cbuplinkddmtype.Value = null;
                         }
                         else if (split[0] == "03")
                         {
                             // Modes "03" and "02" share the color-code and bandwidth lists. Only
                             // "03" locks and clears cells 9 and 10; "02" leaves them as they were.
-                            dgCombo.DataSource = dgCombo2.DataSource = ComboColorCodeDataList();
-                            dgCombo.ReadOnly = dgCombo2.ReadOnly = false;
-                            dgCombo3.DataSource = CombobandwidthDataList();
-                            dgCombo3.ReadOnly = false;
-                            dgCombo4.ReadOnly = dgCombo5.ReadOnly = true;
-                            dgCombo4.Value = null;
-                            dgCombo5.Value = null;
+                            cbuplinkddm.DataSource = cbdownlinkddm.DataSource = ComboColorCodeDataList();
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false;
+                            cbbandwidth.DataSource = CombobandwidthDataList();
+                            cbbandwidth.ReadOnly = false;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = null;
+                            cbdownlinkddmtype.Value = null;
                         }
                         else if (split[0] == "02")
                         {
-                            dgCombo.DataSource = dgCombo2.DataSource = ComboColorCodeDataList();
-                            dgCombo.ReadOnly = dgCombo2.ReadOnly = false;
-                            dgCombo3.DataSource = CombobandwidthDataList();
-                            dgCombo3.ReadOnly = false;
+                            cbuplinkddm.DataSource = cbdownlinkddm.DataSource = ComboColorCodeDataList();
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false;
+                            cbbandwidth.DataSource = CombobandwidthDataList();
+                            cbbandwidth.ReadOnly = false;
                         }
                         else
                         {
                             // Any other mode, including an unexpected code, gets the CTCSS list
                             // and the analog bandwidth list, and cells 9 and 10 are locked.
-                            dgCombo.DataSource = dgCombo2.DataSource = ComboCTCSSDataList();
-                            dgCombo.ReadOnly = dgCombo2.ReadOnly = false;
-                            dgCombo3.DataSource = ComboMonibandwidthDataList();
-                            dgCombo3.ReadOnly = false;
-                            dgCombo4.ReadOnly = dgCombo5.ReadOnly = true;
-                            dgCombo4.Value = null;
-                            dgCombo5.Value = null;
+                            cbuplinkddm.DataSource = cbdownlinkddm.DataSource = ComboCTCSSDataList();
+                            cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false;
+                            cbbandwidth.DataSource = ComboMonibandwidthDataList();
+                            cbbandwidth.ReadOnly = false;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = null;
+                            cbdownlinkddmtype.Value = null;
                         }
                     }
                     // The grid always has 99 rows. Rows from index chan_num up to 98 are hidden,
@@ -246,12 +246,12 @@ namespace TR200
             //波道参数             
             ReadList.Add("DUAIQ,093");
             // One channel query per channel, padded to two digits ("DUAIQ,001,05"). This relies on
-            // chan_num having been refreshed by thper_readcout before the thread starts.
+            // chan_num having been refreshed by thper_readcount before the thread starts.
             for (int j = 1; j < chan_num + 1; j++)
             {
                 ReadList.Add("DUAIQ,001," + j.ToString().PadLeft(2, '0'));
             }
-            int mcoun = ReadList.Count;
+            int total = ReadList.Count;
 
 
             try
@@ -275,7 +275,7 @@ namespace TR200
                         ShowInfo("正在读取...");
                         // Updates the progress dialog with the step number and the total, for
                         // example 5 of 27.
-                        pb.bian(num, mcoun);
+                        pb.bian(num, total);
                         // This 80 ms gap sits between sending a command and checking for its
                         // reply.
                         Thread.Sleep(80);
@@ -287,7 +287,7 @@ namespace TR200
                         break;
                     }
                 }
-                while (num <= mcoun);
+                while (num <= total);
                 ReadList.Clear();
 
                 // A timeout takes priority. Otherwise an empty current-channel box counts as a
@@ -359,7 +359,7 @@ namespace TR200
             // The channel count is fetched synchronously for up to about 600 ms, so that read()
             // builds its list with the new chan_num; replies handed to the UI thread are handled
             // meanwhile.
-            Thread th2 = new Thread(thper_readcout);//加载波道数
+            Thread th2 = new Thread(thper_readcount);//加载波道数
             th2.Start();
             while (!th2.Join(10)) Application.DoEvents();
             th = new Thread(read);
@@ -375,7 +375,7 @@ namespace TR200
         /// Sends the channel-count query once, with no resend. It then polls threadrecflag up to 3
         /// times at 200 ms, and resets the flag so the next call starts clear.
         /// </summary>
-        public void thper_readcout()
+        public void thper_readcount()
         {
             //单发重试
             SendCmd("DUAIQ,098");
@@ -456,7 +456,7 @@ namespace TR200
         private void write()
         {
 
-            int mcoun = WriteList.Count;
+            int total = WriteList.Count;
             try
             {
                 int num = 1;
@@ -471,7 +471,7 @@ namespace TR200
                         timer.Change(1000, 0);
                         SendCmd(Convert.ToString(WriteList[num - 1]));
                         ShowInfo("正在写入...");
-                        pb.bian(num, mcoun);
+                        pb.bian(num, total);
                         Thread.Sleep(200);
                         num++;
                     }
@@ -481,7 +481,7 @@ namespace TR200
                         break;
                     }
                 }
-                while (num <= mcoun);
+                while (num <= total);
                 ReadList.Clear();
 
                 if (_TimerOutFlag)
@@ -974,7 +974,7 @@ namespace TR200
             ShowInfo(currentOperation + "...");
         }
 
-        private void button_4502serialnum_update_Click(object sender, System.EventArgs e)
+        private void button_TXserialnum_update_Click(object sender, System.EventArgs e)
         {
             if (textBox_TXserialnum.Text.Trim() != "")
             {

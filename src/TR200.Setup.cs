@@ -31,7 +31,7 @@ namespace TR200
         ArrayList ReadList = new ArrayList();
         ArrayList WriteList = new ArrayList();
         bool ChangeFlg = true;
-        int TagNumer = 20;
+        int ToneCode = 20;
 
         Timer TimerRssi = new Timer();
         Timer TimerRssi2 = new Timer();
@@ -148,7 +148,7 @@ namespace TR200
 
             // The channel table must exist before the grid is bound to it below, and the grid
             // columns get their lists first so bound values resolve to display text.
-            m_DataTable = ChanSettingDataTabel();
+            m_DataTable = ChanSettingDataTable();
 
             Column_chanmode.DataSource = ChannelModeDataList();
             Column_chanmode.DisplayMember = "Text";

@@ -376,8 +376,8 @@ namespace TR200
                     // columns, and the catch below then clears column 2.
                     DataGridViewComboBoxCell cbuplinkddm = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[6];
                     DataGridViewComboBoxCell cbdownlinkddm = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[7];
-                    DataGridViewComboBoxCell cbuplowddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[9];
-                    DataGridViewComboBoxCell cbdowhighddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[10];
+                    DataGridViewComboBoxCell cbuplinkddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[9];
+                    DataGridViewComboBoxCell cbdownlinkddmtype = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[10];
                     DataGridViewComboBoxCell cbbandwidth = (DataGridViewComboBoxCell)dataGridView_chan.Rows[e.RowIndex].Cells[8];
                     // Column 1 is read through the bound DataTable, so the comparisons use the
                     // stored two-digit text.
@@ -392,8 +392,8 @@ namespace TR200
                             cbbandwidth.ReadOnly = true;
                             cbbandwidth.Value = null;
 
-                            cbuplowddmtype.ReadOnly = cbdowhighddmtype.ReadOnly = true;
-                            cbuplowddmtype.Value = cbdowhighddmtype.Value = null;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
                         }
                         else if (m_DataTable.Rows[e.RowIndex][1].ToString() == "03")
                         {
@@ -402,15 +402,15 @@ namespace TR200
                             cbbandwidth.DataSource = CombobandwidthDataList();
                             cbbandwidth.ReadOnly = false;
 
-                            cbuplowddmtype.ReadOnly = cbdowhighddmtype.ReadOnly = true;
-                            cbuplowddmtype.Value = cbdowhighddmtype.Value = null;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
                         }
                         else if (m_DataTable.Rows[e.RowIndex][1].ToString() == "02")
                         {
                             cbuplinkddm.DataSource = cbdownlinkddm.DataSource = ComboColorCodeDataList();//下拉框里面显示的内容
                             cbuplinkddm.ReadOnly = cbdownlinkddm.ReadOnly = false; //不只读
 
-                            cbuplowddmtype.ReadOnly = cbdowhighddmtype.ReadOnly = false;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = false;
 
                             cbbandwidth.DataSource = CombobandwidthDataList();
                             cbbandwidth.ReadOnly = false;
@@ -422,8 +422,8 @@ namespace TR200
                             cbbandwidth.DataSource = ComboMonibandwidthDataList();
                             cbbandwidth.ReadOnly = false;
 
-                            cbuplowddmtype.ReadOnly = cbdowhighddmtype.ReadOnly = true;
-                            cbuplowddmtype.Value = cbdowhighddmtype.Value = null;
+                            cbuplinkddmtype.ReadOnly = cbdownlinkddmtype.ReadOnly = true;
+                            cbuplinkddmtype.Value = cbdownlinkddmtype.Value = null;
                         }
                     }
 
@@ -795,7 +795,7 @@ namespace TR200
             // The RX and TX frequencies are converted from MHz text to integer Hz. For example
             // 400.00625 becomes 400006250. The mode field is always 03 here. The status icons and
             // CurrentWorkModel change right after sending, without waiting for the reply.
-            SendCmd("T712,101,03," + ((int)(Convert.ToDecimal(maskedTextBox_RX.Text) * 1000000)).ToString() + "," + ((int)(Convert.ToDecimal(maskedTextBox_TX.Text) * 1000000)).ToString());
+            SendCmd("T712,101,03," + ((int)(Convert.ToDecimal(textBox_RXfreq.Text) * 1000000)).ToString() + "," + ((int)(Convert.ToDecimal(textBox_TXfreq.Text) * 1000000)).ToString());
             currentOperation = "进入接收态";
             TimerCounter = TimeOut;
             m_timer.Enabled = true;
@@ -809,10 +809,10 @@ namespace TR200
         {
             this.pictureBox_rec.Image = imageList1.Images[2];
             this.pictureBox_tx.Image = imageList1.Images[1];
-              // The mode field is TagNumer, which the test-tone checkboxes set: 11 to 19, 22, 30 or 31
+              // The mode field is ToneCode, which the test-tone checkboxes set: 11 to 19, 22, 30 or 31
               // while a box is checked, and 20 when none is. Both frequencies use the same
               // MHz-to-Hz conversion as the receive state.
-              SendCmd("T712,101," + TagNumer + "," + ((int)(Convert.ToDecimal(maskedTextBox_RX.Text) * 1000000)).ToString() + "," + ((int)(Convert.ToDecimal(maskedTextBox_TX.Text) * 1000000)).ToString());
+              SendCmd("T712,101," + ToneCode + "," + ((int)(Convert.ToDecimal(textBox_RXfreq.Text) * 1000000)).ToString() + "," + ((int)(Convert.ToDecimal(textBox_TXfreq.Text) * 1000000)).ToString());
             currentOperation = "进入发射态";
             TimerCounter = TimeOut;
             m_timer.Enabled = true;
@@ -877,8 +877,8 @@ namespace TR200
         /// </summary>
         private void readfreq(int channum)
         {
-            maskedTextBox_RX.Text = this.m_DataTable.Rows[channum - 1][2].ToString();
-            maskedTextBox_TX.Text = m_DataTable.Rows[channum - 1][3].ToString();
+            textBox_RXfreq.Text = this.m_DataTable.Rows[channum - 1][2].ToString();
+            textBox_TXfreq.Text = m_DataTable.Rows[channum - 1][3].ToString();
         }
 
         /// <summary>
@@ -918,8 +918,8 @@ namespace TR200
 
                 // The test tab always starts on the first channel's frequencies. This needs at
                 // least one row in m_DataTable.
-                this.maskedTextBox_RX.Text = m_DataTable.Rows[0][2].ToString();
-                maskedTextBox_TX.Text = m_DataTable.Rows[0][3].ToString();
+                this.textBox_RXfreq.Text = m_DataTable.Rows[0][2].ToString();
+                textBox_TXfreq.Text = m_DataTable.Rows[0][3].ToString();
                 // Re-enables the spinner auto-send handlers for testing.
                 ChangeFlg = false;
             }
@@ -927,14 +927,14 @@ namespace TR200
 
         /// <summary>
         /// The tone checkboxes act as a single choice. Checking one unchecks the rest, and each box
-        /// it unchecks runs its own handler, which sets TagNumer to 20. The code for this box is
+        /// it unchecks runs its own handler, which sets ToneCode to 20. The code for this box is
         /// assigned last so that it overrides those 20s. Unchecking this box directly leaves
-        /// TagNumer at 20.
+        /// ToneCode at 20.
         /// </summary>
         private void checkBox_50Hz_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_2K.Checked = false;
@@ -947,15 +947,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 13;
+                ToneCode = 13;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_100Hz_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_2K.Checked = false;
@@ -968,15 +968,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 14;
+                ToneCode = 14;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_200Hz_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_2K.Checked = false;
@@ -989,15 +989,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 15;
+                ToneCode = 15;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_500Hz_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_2K.Checked = false;
@@ -1010,15 +1010,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 16;
+                ToneCode = 16;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_1K_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_2K.Checked = false;
@@ -1031,15 +1031,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 17;
+                ToneCode = 17;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_2K_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1052,15 +1052,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 18;
+                ToneCode = 18;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_3K_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_2K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1073,16 +1073,16 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 19;
+                ToneCode = 19;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
 
         private void checkBox_3_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_2K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1095,15 +1095,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3K.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 11;
+                ToneCode = 11;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_1_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1116,15 +1116,15 @@ namespace TR200
                 this.checkBox_2K.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 12;
+                ToneCode = 12;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1137,15 +1137,15 @@ namespace TR200
                 this.checkBox_2K.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox_1.Checked = false;
-                TagNumer = 22;
+                ToneCode = 22;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_ctcss_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1158,15 +1158,15 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 30;
+                ToneCode = 30;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
 
         private void checkBox_cdcss_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox checkBox1 = (CheckBox)sender;
-            if (checkBox1.Checked)
+            CheckBox checkBox = (CheckBox)sender;
+            if (checkBox.Checked)
             {
                 this.checkBox_3K.Checked = false;
                 this.checkBox_50Hz.Checked = false;
@@ -1179,9 +1179,9 @@ namespace TR200
                 this.checkBox_1.Checked = false;
                 this.checkBox_3.Checked = false;
                 this.checkBox1.Checked = false;
-                TagNumer = 31;
+                ToneCode = 31;
             }
-            else TagNumer = 20;
+            else ToneCode = 20;
         }
     }
 }

@@ -130,12 +130,8 @@ namespace TR200
         private Button button_RSSI_query;
         private NumericUpDown numericUpDown_RSSI;
         private Label label11;
-        /// <summary>
-        /// Despite its name this is a plain TextBox, so no input mask limits what is typed. Only
-        /// textBox_freqchan is a real MaskedTextBox.
-        /// </summary>
-        private TextBox maskedTextBox_TX;
-        private TextBox maskedTextBox_RX;
+        private TextBox textBox_TXfreq;
+        private TextBox textBox_RXfreq;
         private Label label28;
         private Label label27;
         private ToolStripStatusLabel toolStripStatusLabel2;
@@ -196,7 +192,7 @@ namespace TR200
         private Label label43;
         private Label label44;
         private MaskedTextBox textBox_freqchan;
-        private Button buttone_pinduan;
+        private Button button_pinduan;
         private Button button_squelchadjust_update;
         private NumericUpDown numericUpDown_squelchadjust;
         private Button button_squelchadjust_query;

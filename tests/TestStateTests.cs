@@ -59,7 +59,7 @@ namespace TR200.Tests
                 s.ReadAll();
                 ShowTestTab(s);
                 Assert.Equal("(--Testing--)", s.Radio.Values["100"]);
-                Assert.Equal("435.125000", s.Text("maskedTextBox_RX"));
+                Assert.Equal("435.125000", s.Text("textBox_RXfreq"));
                 s.Press("button_recstate");
                 Assert.Equal("03,435125000,445125000", s.Radio.Values["101"]);
                 Assert.Equal(Color.Lime.ToArgb(), Light(s, "pictureBox_rec").ToArgb());
@@ -100,11 +100,11 @@ namespace TR200.Tests
                 for (int i = 0; i < boxes.Length; i++)
                 {
                     s.Run(() => s.Get<CheckBox>(boxes[i]).Checked = true);
-                    Assert.Equal(codes[i], s.Get<int>("TagNumer"));
+                    Assert.Equal(codes[i], s.Get<int>("ToneCode"));
                     Assert.Equal(1, s.Run(() => Array.FindAll(boxes, b => s.Get<CheckBox>(b).Checked).Length));
                 }
                 s.Run(() => s.Get<CheckBox>("checkBox_cdcss").Checked = false);
-                Assert.Equal(20, s.Get<int>("TagNumer"));
+                Assert.Equal(20, s.Get<int>("ToneCode"));
             }
         }
     }

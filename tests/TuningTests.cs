@@ -44,7 +44,7 @@ namespace TR200.Tests
             {
                 s.Press("button_SWR_query");
                 Assert.Equal("1.50", s.Text("textBox_SWR"));
-                s.Press("buttone_pinduan");
+                s.Press("button_pinduan");
                 Assert.Equal("445~450", s.Text("textBox_freqchan"));
                 s.Press("button_txpll");
                 Assert.Equal("发射机PLL锁定", s.Text("label_txpll"));
