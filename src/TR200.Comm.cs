@@ -65,7 +65,6 @@ namespace TR200
             dt.Columns.Add("Text");
 
             DataRow dr = dt.NewRow();
-            dr            = dt.NewRow();
             dr[0]         = "01";
             dr[1]         = "模拟模式";
             dt.Rows.Add(dr);
@@ -217,8 +216,8 @@ namespace TR200
             {
                 sum = (byte)(sum ^ bytes[i]);
             }
-            int high = (int)sum / 16;
-            int low = (int)sum % 16;
+            int high = sum / 16;
+            int low = sum % 16;
             return HEX_ARRAY[high] + HEX_ARRAY[low];
         }
         /// <summary>
@@ -235,7 +234,7 @@ namespace TR200
                 byte[] mbytes = new byte[256];
                 // Read returns at most the 256 bytes asked for and may return fewer. Any remaining
                 // bytes raise another DataReceived event.
-                int len = sp.Read(mbytes, 0, 256);
+                int len = sp.Read(mbytes, 0, mbytes.Length);
                 // The event comes on a thread of the port's; the replies change controls and
                 // timers, so they are handled on the UI thread. A reply that fails to parse is
                 // reported and the bytes after it are still handled.
@@ -333,10 +332,9 @@ namespace TR200
         {
             string msg = Encoding.Default.GetString(data, 0, len);//将收到的数据存到数组
 
-            string receiveOperation = msg;
             // Splitting on both ',' and '*' makes the reply checksum the last element instead of
             // part of the last data field.
-            string[] rdata = receiveOperation.Split(',', '*');
+            string[] rdata = msg.Split(',', '*');
 
             // Replies with fewer than four fields are ignored entirely, including DUAIR
             // acknowledgements.

@@ -20,7 +20,7 @@ namespace TR200
             // it can change without breaking the Value mapping.
             dt.Columns.Add("Text");
 
-            // 쿨톤 63.0~254.1
+            // 模拟亚音 63.0~254.1
             dt.Rows.Add("001", "63.0Hz");
             // Analog codes run one higher per row in ascending frequency, so the code of a tone is
             // its position in this list plus one: 67.0Hz is second and gets 002. Inserting a tone

@@ -24,13 +24,11 @@ namespace TR200
 
                 if ((fd.ShowDialog() == DialogResult.OK) && (fd.FileName != null))
                 {
-                    fd.FileName.LastIndexOf('\\');
-                    fd.FileName.LastIndexOf('.');
                     int num;
                     // The buffer holds 200 characters, but each call below passes 255 as its size.
                     StringBuilder temp = new StringBuilder(200);//请注意缓冲区大小
                     char[] ch = new char[] { ',' };
-                    string[] split = new string[] { null, null, null, null, null, null, null, null, null, null, null };
+                    string[] split;
                     int rows;
 
                     //波道数
@@ -89,7 +87,7 @@ namespace TR200
                     num = Convert.ToInt32(temp.ToString().Trim());
                     // The TPL time, guard-frame enable, guard-frame time and duty-carrier checks
                     // only test an upper bound, so 0 passes through as a valid selection.
-                    if ((num > 4))
+                    if (num > 4)
                     {
                         num = 1;
                     }
@@ -98,7 +96,7 @@ namespace TR200
                     //保护帧使能
                     GetPrivateProfileString("整机配置", "保护帧使能", "", temp, 255, fd.FileName);
                     num = Convert.ToInt32(temp.ToString().Trim());
-                    if ((num > 1))
+                    if (num > 1)
                     {
                         num = 0;
                     }
@@ -107,7 +105,7 @@ namespace TR200
                     //保护帧时间
                     GetPrivateProfileString("整机配置", "保护帧时间", "", temp, 255, fd.FileName);
                     num = Convert.ToInt32(temp.ToString().Trim());
-                    if ((num > 7))
+                    if (num > 7)
                     {
                         num = 2;
                     }
@@ -116,7 +114,7 @@ namespace TR200
                     //占空载波
                     GetPrivateProfileString("整机配置", "占空载波", "", temp, 255, fd.FileName);
                     num = Convert.ToInt32(temp.ToString().Trim());
-                    if ((num > 10))
+                    if (num > 10)
                     {
                         num = 0;
                     }
@@ -425,7 +423,7 @@ namespace TR200
                 WriteList.Add("T712,098,,," + chan_num.ToString().PadLeft(2, '0'));//波道数
                 // The duty-carrier field is sent as SelectedIndex, not SelectedValue, so it
                 // depends on the list order matching the codes.
-                WriteList.Add("T712,093,,," + (comboBox_zhankong2.SelectedIndex).ToString().PadLeft(2, '0'));//占空载波
+                WriteList.Add("T712,093,,," + comboBox_zhankong2.SelectedIndex.ToString().PadLeft(2, '0'));//占空载波
                 WriteList.Add("T712,035,,," + textBox_curchan.Text.Trim().PadLeft(2, '0'));//当前波道
                 WriteList.Add("T712,077,,," + cboBHZEn.SelectedValue.ToString().PadLeft(2, '0'));//保护帧使能
                 WriteList.Add("T712,078,,," + cboBHZ.SelectedValue.ToString().PadLeft(2, '0'));//保护帧时间

@@ -265,17 +265,17 @@ namespace TR200
 
             // Columns are added without a type and so hold strings; a reader of SelectedValue gets
             // "1", not 1, and must parse it.
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "12.5KHz";
+            dr["Value"] = "1";
+            dr["Text"] = "12.5KHz";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "6.25KHz";
+            dr["Value"] = "0";
+            dr["Text"] = "6.25KHz";
             dt.Rows.Add(dr);
 
             return dt;
@@ -290,17 +290,17 @@ namespace TR200
             DataTable dt = new DataTable();
 
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "25KHz";
+            dr["Value"] = "0";
+            dr["Text"] = "25KHz";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "12.5KHz";
+            dr["Value"] = "1";
+            dr["Text"] = "12.5KHz";
             dt.Rows.Add(dr);
 
             return dt;
@@ -315,17 +315,17 @@ namespace TR200
             DataTable dt = new DataTable();
 
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "清华";
+            dr["Value"] = "1";
+            dr["Text"] = "清华";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "5";
-            dr["Text" + ""] = "兼容模式";
+            dr["Value"] = "5";
+            dr["Text"] = "兼容模式";
             dt.Rows.Add(dr);
 
             return dt;
@@ -335,22 +335,22 @@ namespace TR200
             DataTable dt = new DataTable();
 
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "120度";
+            dr["Value"] = "1";
+            dr["Text"] = "120度";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "180度";
+            dr["Value"] = "2";
+            dr["Text"] = "180度";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "3";
-            dr["Text" + ""] = "240度";
+            dr["Value"] = "3";
+            dr["Text"] = "240度";
             dt.Rows.Add(dr);
 
             return dt;
@@ -363,32 +363,32 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "关闭";
+            dr["Value"] = "0";
+            dr["Text"] = "关闭";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "200ms";
+            dr["Value"] = "1";
+            dr["Text"] = "200ms";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "300ms";
+            dr["Value"] = "2";
+            dr["Text"] = "300ms";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "3";
-            dr["Text" + ""] = "400ms";
+            dr["Value"] = "3";
+            dr["Text"] = "400ms";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "4";
-            dr["Text" + ""] = "500ms";
+            dr["Value"] = "4";
+            dr["Text"] = "500ms";
             dt.Rows.Add(dr);
 
             return dt;
@@ -401,42 +401,42 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "3S";
+            dr["Value"] = "1";
+            dr["Text"] = "3S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "5S";
+            dr["Value"] = "2";
+            dr["Text"] = "5S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "3";
-            dr["Text" + ""] = "10S";
+            dr["Value"] = "3";
+            dr["Text"] = "10S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "4";
-            dr["Text" + ""] = "15S";
+            dr["Value"] = "4";
+            dr["Text"] = "15S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "5";
-            dr["Text" + ""] = "20S";
+            dr["Value"] = "5";
+            dr["Text"] = "20S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "6";
-            dr["Text" + ""] = "30S";
+            dr["Value"] = "6";
+            dr["Text"] = "30S";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "7";
-            dr["Text" + ""] = "60S";
+            dr["Value"] = "7";
+            dr["Text"] = "60S";
             dt.Rows.Add(dr);
 
             return dt;
@@ -445,17 +445,17 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "关闭";
+            dr["Value"] = "0";
+            dr["Text"] = "关闭";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "开启";
+            dr["Value"] = "1";
+            dr["Text"] = "开启";
             dt.Rows.Add(dr);
 
             return dt;
@@ -467,62 +467,62 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "无延迟";
+            dr["Value"] = "0";
+            dr["Text"] = "无延迟";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "1秒";
+            dr["Value"] = "1";
+            dr["Text"] = "1秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "2秒";
+            dr["Value"] = "2";
+            dr["Text"] = "2秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "3";
-            dr["Text" + ""] = "3秒";
+            dr["Value"] = "3";
+            dr["Text"] = "3秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "4";
-            dr["Text" + ""] = "4秒";
+            dr["Value"] = "4";
+            dr["Text"] = "4秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "5";
-            dr["Text" + ""] = "5秒";
+            dr["Value"] = "5";
+            dr["Text"] = "5秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "6";
-            dr["Text" + ""] = "6秒";
+            dr["Value"] = "6";
+            dr["Text"] = "6秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "7";
-            dr["Text" + ""] = "7秒";
+            dr["Value"] = "7";
+            dr["Text"] = "7秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "8";
-            dr["Text" + ""] = "8秒";
+            dr["Value"] = "8";
+            dr["Text"] = "8秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "9";
-            dr["Text" + ""] = "9秒";
+            dr["Value"] = "9";
+            dr["Text"] = "9秒";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "10";
-            dr["Text" + ""] = "10秒";
+            dr["Value"] = "10";
+            dr["Text"] = "10秒";
             dt.Rows.Add(dr);
 
             return dt;
@@ -535,27 +535,27 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "3";
-            dr["Text" + ""] = "30W";
+            dr["Value"] = "3";
+            dr["Text"] = "30W";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "20W";
+            dr["Value"] = "2";
+            dr["Text"] = "20W";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "10W";
+            dr["Value"] = "1";
+            dr["Text"] = "10W";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "5W";
+            dr["Value"] = "0";
+            dr["Text"] = "5W";
             dt.Rows.Add(dr);
 
             return dt;
@@ -567,22 +567,22 @@ namespace TR200
         {
             DataTable dt = new DataTable();
 
-            dt.Columns.Add("Value" + "");
-            dt.Columns.Add("Text" + "");
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Text");
             DataRow dr = dt.NewRow();
 
-            dr["Value" + ""] = "0";
-            dr["Text" + ""] = "静噪关闭";
+            dr["Value"] = "0";
+            dr["Text"] = "静噪关闭";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "1";
-            dr["Text" + ""] = "浅静噪";
+            dr["Value"] = "1";
+            dr["Text"] = "浅静噪";
             dt.Rows.Add(dr);
 
             dr = dt.NewRow();
-            dr["Value" + ""] = "2";
-            dr["Text" + ""] = "深静噪";
+            dr["Value"] = "2";
+            dr["Text"] = "深静噪";
             dt.Rows.Add(dr);
 
             return dt;

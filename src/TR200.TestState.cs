@@ -571,7 +571,7 @@ namespace TR200
                 // command empty. Text that is not an integer gets the range message.
                 if (int.TryParse(textBox_Recthreshold.Text, out int threshold) && threshold >= 0 && threshold < 3300)
                 {
-                    SendCmd("T712,041" + ",," + "," + textBox_Recthreshold.Text.Trim().PadLeft(4, '0'));
+                    SendCmd("T712,041,,," + textBox_Recthreshold.Text.Trim().PadLeft(4, '0'));
                     currentOperation = "接收门限";
                     TimerCounter = TimeOut;
                     m_timer.Enabled = true;
@@ -594,7 +594,7 @@ namespace TR200
             {
                 if (int.TryParse(textBox_Recthreshold2.Text, out int threshold) && threshold >= 0 && threshold < 3300)
                 {
-                    SendCmd("T712,041" + ",," + "," + textBox_Recthreshold2.Text.Trim().PadLeft(4, '0'));
+                    SendCmd("T712,041,,," + textBox_Recthreshold2.Text.Trim().PadLeft(4, '0'));
                     currentOperation = "接收门限";
                     TimerCounter = TimeOut;
                     m_timer.Enabled = true;
