@@ -135,7 +135,7 @@ namespace TR200
             SendCmd("DUAIQ,042");//射频信号输出场强值
            
         }
-        void TimerRssi_Tick2(object sender, EventArgs e)
+        void TimerTemperature_Tick(object sender, EventArgs e)
         {
             // Temperature is only polled while tabPage2 is attached to a tab control (Parent is
             // not null).
@@ -185,7 +185,7 @@ namespace TR200
                 // Stopping both polling timers on a failed write keeps the same exception from
                 // being raised on every tick.
                 TimerRssi.Enabled   = false;
-                TimerRssi2.Enabled  = false;
+                TimerTemperature.Enabled  = false;
                 ShowInfo(ex.Message);
             }
         }
@@ -1020,7 +1020,7 @@ namespace TR200
                             // Both polling timers are stopped on connect, so polling starts only
                             // when something else enables them.
                             TimerRssi.Enabled                  = false;
-                            TimerRssi2.Enabled                 = false;
+                            TimerTemperature.Enabled                 = false;
                             ShowInfo("端口已连接");
                         }
                         else

@@ -325,11 +325,11 @@ namespace TR200
         /// <param name="e"></param>
         private void toolStripButton_read_Click(object sender, EventArgs e)
         {
-            // The RSSI timers are stopped so that their polling does not mix with the read
+            // The polling timers are stopped so that their polling does not mix with the read
             // sequence on the serial port. They are restarted only after the progress dialog
             // closes.
             TimerRssi.Enabled = false;
-            TimerRssi2.Enabled = false;
+            TimerTemperature.Enabled = false;
             pb = new Probar();
             // Turning this off lets the read thread update form controls directly without an
             // exception.
@@ -367,7 +367,7 @@ namespace TR200
             // therefore run only once the read has ended.
             pb.ShowDialog(Owner);//阻塞主线程，等dialog关闭后再执行后续行
             TimerRssi.Enabled = true;
-            TimerRssi2.Enabled = true;
+            TimerTemperature.Enabled = true;
         }
         /// <summary>
         /// Sends the channel-count query once, with no resend. It then polls threadrecflag up to 3
@@ -393,7 +393,7 @@ namespace TR200
         private void toolStripButton_write_Click(object sender, EventArgs e)
         {
             TimerRssi.Enabled = false;
-            TimerRssi2.Enabled = false;
+            TimerTemperature.Enabled = false;
             pb = new Probar();
             try
             {
@@ -437,7 +437,7 @@ namespace TR200
                 th.IsBackground = true;
                 th.Start();
                 // As with reading, this blocks until the worker closes the progress dialog, and
-                // the RSSI timers resume afterwards.
+                // the polling timers resume afterwards.
                 pb.ShowDialog(Owner);//阻塞线程，等dialog关闭后在执行后续行
             }
             catch (Exception)
@@ -445,7 +445,7 @@ namespace TR200
                 MessageBox.Show("有的信息为空！请填写！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             TimerRssi.Enabled = true;
-            TimerRssi2.Enabled = true;
+            TimerTemperature.Enabled = true;
         }
 
         /// <summary>

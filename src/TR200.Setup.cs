@@ -34,7 +34,7 @@ namespace TR200
         int ToneCode = 20;
 
         Timer TimerRssi = new Timer();
-        Timer TimerRssi2 = new Timer();
+        Timer TimerTemperature = new Timer();
 
         public TR200()
         {
@@ -77,8 +77,8 @@ namespace TR200
             TimerRssi.Tick += TimerRssi_Tick;
             TimerRssi.Interval = 1000;
 
-            TimerRssi2.Tick += TimerRssi_Tick2;
-            TimerRssi2.Interval = 1000;
+            TimerTemperature.Tick += TimerTemperature_Tick;
+            TimerTemperature.Interval = 1000;
 
             // GetPortNames can return an empty list; the selection is set only when at least one
             // port exists, so SelectedIndex is never set on an empty list.
