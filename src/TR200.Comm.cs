@@ -155,6 +155,33 @@ namespace TR200
             }
             label_info.Text = msg;
         }
+        /// <summary>
+        /// Closing message of read() and write(), shown on the UI thread: on Mono a modal box
+        /// shown from a worker starts and stops the UI thread's timers from that worker. The
+        /// worker waits for the box to be closed.
+        /// </summary>
+        private void ShowMessage(string msg)
+        {
+            if (InvokeRequired && IsHandleCreated)
+            {
+                Invoke(new Action<string>(ShowMessage), msg);
+                return;
+            }
+            MessageBox.Show(msg);
+        }
+        /// <summary>
+        /// Stops both polling timers on the UI thread, which owns them on Mono.
+        /// </summary>
+        private void StopPolling()
+        {
+            if (InvokeRequired && IsHandleCreated)
+            {
+                BeginInvoke(new MethodInvoker(StopPolling));
+                return;
+            }
+            TimerRssi.Enabled   = false;
+            TimerTemperature.Enabled  = false;
+        }
 
         /// <summary>
         /// 串口发送命令
@@ -184,8 +211,7 @@ namespace TR200
             {
                 // Stopping both polling timers on a failed write keeps the same exception from
                 // being raised on every tick.
-                TimerRssi.Enabled   = false;
-                TimerTemperature.Enabled  = false;
+                StopPolling();
                 ShowInfo(ex.Message);
             }
         }

@@ -293,22 +293,22 @@ namespace TR200
                 if (_TimerOutFlag)
                 {
                     ShowInfo("读取无回复!");
-                    MessageBox.Show("读取无回复，请检查连接!");
+                    ShowMessage("读取无回复，请检查连接!");
                 }
                 else if (textBox_curchan.Text != "")
                 {
                     ShowInfo("读取完成!");
-                    MessageBox.Show("读取完成!");
+                    ShowMessage("读取完成!");
                 }
                 else
                 {
                     ShowInfo("连接已断开，请检查连接!");
-                    MessageBox.Show("连接已断开，请检查连接!");
+                    ShowMessage("连接已断开，请检查连接!");
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message + ex.StackTrace);
+                ShowMessage(ex.Message + ex.StackTrace);
             }
         }
         /// <summary>
@@ -485,26 +485,26 @@ namespace TR200
                 if (_TimerOutFlag)
                 {
                     ShowInfo("写入无回复!");
-                    MessageBox.Show("写入无回复，请检查连接!");
+                    ShowMessage("写入无回复，请检查连接!");
                 }
                 else if (textBox_curchan.Text != "")
                 {
                     // Written values take effect only after the device is restarted by hand, as
                     // the message tells the user.
                     ShowInfo("写入完成!请手动重启设备使配置参数生效");
-                    MessageBox.Show("写入完成!请手动重启设备使配置参数生效");
+                    ShowMessage("写入完成!请手动重启设备使配置参数生效");
                 }
                 else
                 {
                     ShowInfo("连接已断开，请检查连接!");
-                    MessageBox.Show("连接已断开，请检查连接!");
+                    ShowMessage("连接已断开，请检查连接!");
                 }
 
 
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message + ex.StackTrace);
+                ShowMessage(ex.Message + ex.StackTrace);
             }
         }
         #endregion
